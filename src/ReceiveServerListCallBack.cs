@@ -1,0 +1,6 @@
+using UnityEngine;
+
+/// <summary>
+/// Takes no arguments, so the server list itself is not passed to the listener.
+/// </summary>
+public delegate void ReceiveServerListCallBack();
