@@ -1,5 +1,4 @@
 using UnityEngine;
-using GameDataStruct;
 
 /// <summary>
 /// Explicit values 0 to 2. Building = 0 is the default for an unset field.

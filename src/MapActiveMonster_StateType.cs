@@ -1,5 +1,4 @@
 using UnityEngine;
-using com.game.module.map;
 
 /// <summary>
 /// Explicit values 0 to 4. eStand = 0 is what an unset state holds.

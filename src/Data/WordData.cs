@@ -1,5 +1,3 @@
-using XmlData;
-using SimpleJSON;
 
 namespace Data
 {

@@ -1,0 +1,35 @@
+namespace Dragon
+{
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"AccResourceRes")]
+    public class AccResourceRes : global::ProtoBuf.IExtensible
+    {
+        public AccResourceRes() {}
+
+        private Result _result;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"result", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public Result result
+        {
+            get { return _result; }
+            set { _result = value; }
+        }
+        private ResourceData _cost = null;
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"cost", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(null)]
+        public ResourceData cost
+        {
+            get { return _cost; }
+            set { _cost = value; }
+        }
+        private ResourceInfo _info = null;
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"info", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(null)]
+        public ResourceInfo info
+        {
+            get { return _info; }
+            set { _info = value; }
+        }
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}

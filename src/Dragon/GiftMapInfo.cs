@@ -1,0 +1,28 @@
+namespace Dragon
+{
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"GiftMapInfo")]
+    public class GiftMapInfo : global::ProtoBuf.IExtensible
+    {
+        public GiftMapInfo() {}
+
+        private int _id = default(int);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int id
+        {
+            get { return _id; }
+            set { _id = value; }
+        }
+        private int _time = default(int);
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int time
+        {
+            get { return _time; }
+            set { _time = value; }
+        }
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}

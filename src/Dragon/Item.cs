@@ -1,0 +1,20 @@
+namespace Dragon
+{
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Item")]
+    public class Item : global::ProtoBuf.IExtensible
+    {
+        public Item() {}
+
+        private int _item_id = default(int);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"item_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int item_id
+        {
+            get { return _item_id; }
+            set { _item_id = value; }
+        }
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}

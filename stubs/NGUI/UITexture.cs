@@ -1,0 +1,14 @@
+// Stands in for NGUI's UITexture: a widget showing a whole texture.
+using UnityEngine;
+
+public class UITexture : UIWidget
+{
+    [SerializeField]
+    Texture mTexture;
+
+    public Texture mainTexture
+    {
+        get { return mTexture; }
+        set { mTexture = value; }
+    }
+}

@@ -1,0 +1,26 @@
+// Stands in for UnityEngine.Camera: a perspective camera that turns screen points into rays (nothing is drawn).
+namespace UnityEngine
+{
+    public class Camera : Behaviour
+    {
+        public float fieldOfView = 60f;
+
+        public float aspect
+        {
+            get { return (float)Screen.width / Screen.height; }
+        }
+
+        /// <summary>A ray from the camera through a viewport point: (0,0) bottom left, (1,1) top right.</summary>
+        public Ray ViewportPointToRay(Vector3 position)
+        {
+            float tan = (float)System.Math.Tan(fieldOfView * 0.5f * Mathf.Deg2Rad);
+            Vector3 dir = new Vector3((position.x * 2f - 1f) * tan * aspect, (position.y * 2f - 1f) * tan, 1f);
+            return new Ray(transform.position, transform.rotation * dir);
+        }
+
+        public Ray ScreenPointToRay(Vector3 position)
+        {
+            return ViewportPointToRay(new Vector3(position.x / Screen.width, position.y / Screen.height, 0f));
+        }
+    }
+}

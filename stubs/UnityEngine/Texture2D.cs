@@ -1,0 +1,7 @@
+// Stands in for UnityEngine.Texture2D: a blank 2D image.
+namespace UnityEngine
+{
+    public class Texture2D : Texture
+    {
+    }
+}
