@@ -2,6 +2,9 @@ using System;
 using Dragon;
 using Xunit;
 
+// The tests share the engine stand-in, the screens and the client, so they run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 public class PacketTests
 {
     [Fact]

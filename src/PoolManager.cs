@@ -1,0 +1,45 @@
+using System.Collections.Generic;
+using UnityEngine;
+
+/// <summary>
+/// Hands out copies of the prefabs under Resources, reusing the ones given back by name.
+/// </summary>
+public class PoolManager
+{
+    public static PoolManager Instance = new PoolManager();
+
+    private Dictionary<string, List<GameObject>> mPools = new Dictionary<string, List<GameObject>>();
+
+    /// <summary>An active copy of folder/name (named name) under parent: one given back, or a new one.</summary>
+    public GameObject GetAtPool(string folder, string name, Transform parent = null)
+    {
+        GameObject go;
+        List<GameObject> pool;
+        if (mPools.TryGetValue(name, out pool) && pool.Count > 0)
+        {
+            go = pool[pool.Count - 1];
+            pool.RemoveAt(pool.Count - 1);
+        }
+        else
+        {
+            go = Object.Instantiate(ResourceManager.instance.GetResource<GameObject>(folder, name));
+            go.name = name;
+        }
+        go.transform.SetParent(parent, false);
+        go.SetActive(true);
+        return go;
+    }
+
+    /// <summary>Hides go and keeps it for the next GetAtPool of that name.</summary>
+    public void AddToPool(string name, GameObject go)
+    {
+        go.SetActive(false);
+        List<GameObject> pool;
+        if (!mPools.TryGetValue(name, out pool))
+        {
+            pool = new List<GameObject>();
+            mPools[name] = pool;
+        }
+        pool.Add(go);
+    }
+}

@@ -1,0 +1,7 @@
+// Stands in for tolua's LuaCSFunction: the signature of a C# function that Lua calls.
+using System;
+
+namespace LuaInterface
+{
+    public delegate int LuaCSFunction(IntPtr L);
+}
