@@ -220,6 +220,7 @@ public class ClientReceiver
             // The cached map config is dropped so that it is reloaded for the zone set on the next
             // line.
             ConfigManager.Instance.RemoveConfig<MapConfig>();
+            DatabaseManager.MapVersion = proto.map_version;
             DatabaseManager.WorldMapDatabase.myServerId = proto.zoneid;
             DatabaseManager.MapDatabase.InitMapFloor();
             // The server time string must match exactly "yyyy-MM-dd HH:mm:ss", for example
@@ -960,5 +961,460 @@ public class ClientReceiver
         }
         // Listeners are notified only after the alliance id, name, flag and position are all set.
         UIManager.Instance.SendNotification("Alliance_Info");
+    }
+
+    /// <summary>
+    /// The tiles and marches of the map area asked.
+    /// </summary>
+    public void QueryMapInfo(short messageId, byte[] data)
+    {
+        QueryMapInfoRes proto = UnitySocket.Deserialize<QueryMapInfoRes>(data);
+        if (proto != null)
+        {
+            if (proto.result.no == 0)
+            {
+                DatabaseManager.MapDatabase.SetMapData(proto);
+                foreach (GoForBattleInfo info in proto.gfbList)
+                {
+                    DatabaseManager.BattleDatabase.SetBattleData(info);
+                }
+                Message.instance.Send(MsgCMD.RefreshMapInfo);
+                Message.instance.Send(MsgCMD.BattleQueue);
+            }
+            else
+            {
+                ErrorCode(proto.result.no);
+            }
+        }
+    }
+
+    /// <summary>
+    /// The player is now on the map of zoneid: another server's until endtime, or home again.
+    /// </summary>
+    public void MigrateLoginRes(short messageId, byte[] data)
+    {
+        MigrateLoginRes proto = UnitySocket.Deserialize<MigrateLoginRes>(data);
+        if (proto != null)
+        {
+            if (proto.result.no == 0)
+            {
+                DatabaseManager.WorldMapDatabase.isCrossServer = proto.zoneid != DatabaseManager.WorldMapDatabase.myServerId;
+                DatabaseManager.WorldMapDatabase.endTime = proto.endtime;
+                DatabaseManager.MapDatabase.InitMapFloor();
+                Message.instance.Send(MsgCMD.RefreshMapInfo);
+            }
+            else
+            {
+                ErrorCode(proto.result.no);
+            }
+        }
+    }
+
+    /// <summary>
+    /// The players found go to the screen that searched.
+    /// </summary>
+    public void FriendSearchAck(short messageId, byte[] data)
+    {
+        FriendSearchAck proto = UnitySocket.Deserialize<FriendSearchAck>(data);
+        if (proto != null)
+        {
+            if (proto.result.no == 0)
+            {
+                UIManager.Instance.SendNotification("FriendSearchAck", proto.users);
+            }
+            else
+            {
+                ErrorCode(proto.result.no);
+            }
+        }
+    }
+
+    /// <summary>
+    /// The heartbeat: the local server clock follows the server's time.
+    /// </summary>
+    public void HeartBeatRes(short messageId, byte[] data)
+    {
+        HeartBeatRes proto = UnitySocket.Deserialize<HeartBeatRes>(data);
+        if (proto != null)
+        {
+            DatabaseManager.ServerTime = DatabaseManager.ServerTime.AddSeconds(proto.serverTime - DatabaseManager.SysTime);
+            DatabaseManager.SysTime = proto.serverTime;
+        }
+    }
+
+    /// <summary>
+    /// A march sent to another server.
+    /// </summary>
+    public void CrossGoForBattleRes(short messageId, byte[] data)
+    {
+        CrossGoForBattleRes proto = UnitySocket.Deserialize<CrossGoForBattleRes>(data);
+        if (proto != null)
+        {
+            if (proto.result.no == 0)
+            {
+                DatabaseManager.BattleDatabase.SetBattleData(proto.info);
+                Message.instance.Send(MsgCMD.BattleQueue);
+            }
+            else
+            {
+                ErrorCode(proto.result.no);
+            }
+        }
+    }
+
+    /// <summary>
+    /// A march's details: it is updated and goes to the screen that asked.
+    /// </summary>
+    public void QueryArmyInfoRes(short messageId, byte[] data)
+    {
+        QueryArmyInfoRes proto = UnitySocket.Deserialize<QueryArmyInfoRes>(data);
+        if (proto != null)
+        {
+            if (proto.result.no == 0)
+            {
+                BattleData battle = DatabaseManager.BattleDatabase.SetBattleData(proto.info);
+                Message.instance.Send(MsgCMD.TroopDetailsRes, battle);
+            }
+            else
+            {
+                ErrorCode(proto.result.no);
+            }
+        }
+    }
+
+    /// <summary>
+    /// A cross-server door put on or taken off the map; the player's own tells whether one stands.
+    /// </summary>
+    public void MapCrossDoorPush(short messageId, byte[] data)
+    {
+        MapCrossDoorPush proto = UnitySocket.Deserialize<MapCrossDoorPush>(data);
+        if (proto != null)
+        {
+            if (proto.del)
+            {
+                DatabaseManager.MapDatabase.RemoveMapData(proto.info.x, proto.info.y);
+            }
+            else
+            {
+                DatabaseManager.MapDatabase.SetCrossDoor(proto.info);
+            }
+            if (proto.info.userid == DatabaseManager.PlayerDatabase.Player.uid)
+            {
+                DatabaseManager.MapDatabase.IsHasTransterDoor = !proto.del;
+            }
+            Message.instance.Send(MsgCMD.TransferDoorPush);
+        }
+    }
+
+    /// <summary>
+    /// The player's cross-server door is made.
+    /// </summary>
+    public void CreateCrossDoorRes(short messageId, byte[] data)
+    {
+        CreateCrossDoorRes proto = UnitySocket.Deserialize<CreateCrossDoorRes>(data);
+        if (proto != null)
+        {
+            if (proto.result.no == 0)
+            {
+                if (proto.cost != null)
+                {
+                    DatabaseManager.PlayerDatabase.SetResourceData(proto.cost, false, true);
+                }
+                DatabaseManager.MapDatabase.SetCrossDoor(proto.info);
+                DatabaseManager.MapDatabase.IsHasTransterDoor = true;
+                Message.instance.Send(MsgCMD.TransferDoorPush);
+            }
+            else
+            {
+                ErrorCode(proto.result.no);
+            }
+        }
+    }
+
+    /// <summary>
+    /// A march with a new id is added, one with a known id moves, del ends it.
+    /// </summary>
+    public void MarchInfoPush(short messageId, byte[] data)
+    {
+        MarchInfoPush proto = UnitySocket.Deserialize<MarchInfoPush>(data);
+        if (proto != null)
+        {
+            if (proto.del)
+            {
+                DatabaseManager.BattleDatabase.RemoveBattleData(proto.info.gfbID);
+            }
+            else
+            {
+                DatabaseManager.BattleDatabase.SetBattleData(proto.info);
+            }
+            Message.instance.Send(MsgCMD.BattleQueue);
+        }
+    }
+
+    /// <summary>
+    /// The player found: the city is put on the map and the map jumps to it.
+    /// </summary>
+    public void SearchUserByBattleRes(short messageId, byte[] data)
+    {
+        SearchUserByBattleRes proto = UnitySocket.Deserialize<SearchUserByBattleRes>(data);
+        if (proto != null)
+        {
+            if (proto.result.no == 0)
+            {
+                DatabaseManager.MapDatabase.SetUser(proto.user);
+                Message.instance.Send(MsgCMD.MapJumpPos, proto.user.x, proto.user.y);
+            }
+            else
+            {
+                ErrorCode(proto.result.no);
+            }
+        }
+    }
+
+    /// <summary>
+    /// A returning march sped up.
+    /// </summary>
+    public void AccCallBackMarchRes(short messageId, byte[] data)
+    {
+        AccCallBackMarchRes proto = UnitySocket.Deserialize<AccCallBackMarchRes>(data);
+        if (proto != null)
+        {
+            if (proto.result.no == 0)
+            {
+                if (proto.cost != null)
+                {
+                    DatabaseManager.PlayerDatabase.SetResourceData(proto.cost, false, true);
+                }
+                if (proto.info != null)
+                {
+                    DatabaseManager.BattleDatabase.SetBattleData(proto.info);
+                }
+                Message.instance.Send(MsgCMD.BattleQueue);
+            }
+            else
+            {
+                ErrorCode(proto.result.no);
+            }
+        }
+    }
+
+    /// <summary>
+    /// A recalled march turns back.
+    /// </summary>
+    public void CallBackMarchRes(short messageId, byte[] data)
+    {
+        CallBackMarchRes proto = UnitySocket.Deserialize<CallBackMarchRes>(data);
+        if (proto != null)
+        {
+            if (proto.result.no == 0)
+            {
+                if (proto.cost != null)
+                {
+                    DatabaseManager.PlayerDatabase.SetResourceData(proto.cost, false, true);
+                }
+                if (proto.info != null)
+                {
+                    DatabaseManager.BattleDatabase.SetBattleData(proto.info);
+                }
+                Message.instance.Send(MsgCMD.BattleQueue);
+            }
+            else
+            {
+                ErrorCode(proto.result.no);
+            }
+        }
+    }
+
+    /// <summary>
+    /// A march shown to those who watch it.
+    /// </summary>
+    public void BroadBattle(short messageId, byte[] data)
+    {
+        BroadBattle proto = UnitySocket.Deserialize<BroadBattle>(data);
+        if (proto != null)
+        {
+            DatabaseManager.BattleDatabase.SetBattleData(proto.info);
+            Message.instance.Send(MsgCMD.BattleQueue);
+        }
+    }
+
+    /// <summary>
+    /// The siege weapon starts attacking.
+    /// </summary>
+    public void WeaponAtkCastleRes(short messageId, byte[] data)
+    {
+        WeaponAtkCastleRes proto = UnitySocket.Deserialize<WeaponAtkCastleRes>(data);
+        if (proto != null)
+        {
+            if (proto.result.no == 0)
+            {
+                DatabaseManager.MapDatabase.SetSiegeWeapon(proto.info);
+                Message.instance.Send(MsgCMD.RefreshSiegeData);
+            }
+            else
+            {
+                ErrorCode(proto.result.no);
+            }
+        }
+    }
+
+    /// <summary>
+    /// A siege weapon put on, changed or taken off the map.
+    /// </summary>
+    public void MapWeaponUpdatePush(short messageId, byte[] data)
+    {
+        MapWeaponUpdatePush proto = UnitySocket.Deserialize<MapWeaponUpdatePush>(data);
+        if (proto != null)
+        {
+            if (proto.del)
+            {
+                DatabaseManager.MapDatabase.RemoveMapData(proto.info.iX, proto.info.iY);
+            }
+            else
+            {
+                DatabaseManager.MapDatabase.SetSiegeWeapon(proto.info);
+            }
+            Message.instance.Send(MsgCMD.RefreshSiegeData);
+        }
+    }
+
+    /// <summary>
+    /// The siege weapon stops attacking.
+    /// </summary>
+    public void StopWeaponAtkCastleRes(short messageId, byte[] data)
+    {
+        StopWeaponAtkCastleRes proto = UnitySocket.Deserialize<StopWeaponAtkCastleRes>(data);
+        if (proto != null)
+        {
+            if (proto.result.no == 0)
+            {
+                DatabaseManager.MapDatabase.SetSiegeWeapon(proto.info);
+                Message.instance.Send(MsgCMD.RefreshSiegeData);
+            }
+            else
+            {
+                ErrorCode(proto.result.no);
+            }
+        }
+    }
+
+    /// <summary>
+    /// A siege weapon skill used: the siege screen shows it.
+    /// </summary>
+    public void UseWeaponSkillRes(short messageId, byte[] data)
+    {
+        UseWeaponSkillRes proto = UnitySocket.Deserialize<UseWeaponSkillRes>(data);
+        if (proto != null)
+        {
+            if (proto.result.no == 0)
+            {
+                Message.instance.Send(MsgCMD.SiegeSendskill, proto.skill);
+            }
+            else
+            {
+                ErrorCode(proto.result.no);
+            }
+        }
+    }
+
+    /// <summary>
+    /// A resource field put on, changed or taken off the map.
+    /// </summary>
+    public void MapResourcePush(short messageId, byte[] data)
+    {
+        MapResourcePush proto = UnitySocket.Deserialize<MapResourcePush>(data);
+        if (proto != null)
+        {
+            if (proto.del)
+            {
+                DatabaseManager.MapDatabase.RemoveMapData(proto.info.x, proto.info.y);
+            }
+            else
+            {
+                DatabaseManager.MapDatabase.SetResource(proto.info);
+            }
+            Message.instance.Send(MsgCMD.RefreshMapInfo);
+        }
+    }
+
+    /// <summary>
+    /// A pickup put on or taken off the map.
+    /// </summary>
+    public void MapPickResourcePush(short messageId, byte[] data)
+    {
+        MapPickResourcePush proto = UnitySocket.Deserialize<MapPickResourcePush>(data);
+        if (proto != null)
+        {
+            if (proto.del)
+            {
+                DatabaseManager.MapDatabase.RemoveMapData(proto.info.iX, proto.info.iY);
+            }
+            else
+            {
+                DatabaseManager.MapDatabase.SetPickResource(proto.info);
+            }
+            Message.instance.Send(MsgCMD.RefreshMapInfo);
+        }
+    }
+
+    /// <summary>
+    /// A city put on, changed or taken off the map.
+    /// </summary>
+    public void MapUserPush(short messageId, byte[] data)
+    {
+        MapUserPush proto = UnitySocket.Deserialize<MapUserPush>(data);
+        if (proto != null)
+        {
+            if (proto.del)
+            {
+                DatabaseManager.MapDatabase.RemoveMapData(proto.info.x, proto.info.y);
+            }
+            else
+            {
+                DatabaseManager.MapDatabase.SetUser(proto.info);
+            }
+            Message.instance.Send(MsgCMD.RefreshMapInfo);
+        }
+    }
+
+    /// <summary>
+    /// A monster put on, changed or taken off the map.
+    /// </summary>
+    public void MapMonsterPush(short messageId, byte[] data)
+    {
+        MapMonsterPush proto = UnitySocket.Deserialize<MapMonsterPush>(data);
+        if (proto != null)
+        {
+            if (proto.del)
+            {
+                DatabaseManager.MapDatabase.RemoveMapData(proto.info.x, proto.info.y);
+                Message.instance.Send(MsgCMD.DeleteMapMonster, proto.info.x, proto.info.y);
+            }
+            else
+            {
+                DatabaseManager.MapDatabase.SetMonster(proto.info);
+                Message.instance.Send(MsgCMD.RefreshMapInfo);
+            }
+        }
+    }
+
+    /// <summary>
+    /// A dragon nest put on or taken off the map.
+    /// </summary>
+    public void MapDragonNestUpdatePush(short messageId, byte[] data)
+    {
+        MapDragonNestUpdatePush proto = UnitySocket.Deserialize<MapDragonNestUpdatePush>(data);
+        if (proto != null)
+        {
+            if (proto.del)
+            {
+                DatabaseManager.MapDatabase.RemoveMapData(proto.info.iX, proto.info.iY);
+            }
+            else
+            {
+                DatabaseManager.MapDatabase.SetDragonNest(proto.info);
+            }
+            Message.instance.Send(MsgCMD.RefreshMapInfo);
+        }
     }
 }

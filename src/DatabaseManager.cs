@@ -19,10 +19,70 @@ public static class DatabaseManager
 
     private static int mServerTimeId;
 
-    /// <summary>Forgets the session before a login writes a new one.</summary>
+    public static PlayerDatabase PlayerDatabase { get; private set; }
+    public static BuildingDatabase BuildingDatabase { get; private set; }
+    public static BuildQueueDatabase BuildQueueDatabase { get; private set; }
+    public static ItemDatabase ItemDatabase { get; private set; }
+    public static TechnologyDatabase TechnologyDatabase { get; private set; }
+    public static NewBuffDatabase NewBuffDatabase { get; private set; }
+    public static ArmyDatabase ArmyDatabase { get; private set; }
+    public static HospitalDatabase HospitalDatabase { get; private set; }
+    public static HeroDatabase HeroDatabase { get; private set; }
+    public static TaskDataBase TaskDataBase { get; private set; }
+    public static AllianceDatabase AllianceDatabase { get; private set; }
+    public static ActivityDatabase ActivityDatabase { get; private set; }
+    public static TrackPointDatabase TrackPointDatabase { get; private set; }
+    public static ChatDatabase ChatDatabase { get; private set; }
+    public static TextTipDataBase TextTipDataBase { get; private set; }
+    public static MilitaryDatabase MilitaryDatabase { get; private set; }
+    public static MissionDatabase MissionDatabase { get; private set; }
+    public static ShopItemDataBase ShopItemDataBase { get; private set; }
+    public static AllianceTechnologyDatabase AllianceTechnologyDatabase { get; private set; }
+    public static VIPDatabase VIPDatabase { get; private set; }
+    public static KingdomDatabase KingdomDatabase { get; private set; }
+    public static MapDatabase MapDatabase { get; private set; }
+    public static WorldMapDatabase WorldMapDatabase { get; private set; }
+    public static BattleDatabase BattleDatabase { get; private set; }
+    public static EmbassyDatabase EmbassyDatabase { get; private set; }
+    public static HeroExpeditionDatabase HeroExpeditionDatabase { get; private set; }
+    public static TalentDatabase TalentDatabase { get; private set; }
+
+    static DatabaseManager()
+    {
+        Clear();
+    }
+
+    /// <summary>Forgets the session before a login writes a new one: every database starts empty.</summary>
     public static void Clear()
     {
         IsLoginSuccess = false;
+        PlayerDatabase = new PlayerDatabase();
+        BuildingDatabase = new BuildingDatabase();
+        BuildQueueDatabase = new BuildQueueDatabase();
+        ItemDatabase = new ItemDatabase();
+        TechnologyDatabase = new TechnologyDatabase();
+        NewBuffDatabase = new NewBuffDatabase();
+        ArmyDatabase = new ArmyDatabase();
+        HospitalDatabase = new HospitalDatabase();
+        HeroDatabase = new HeroDatabase();
+        TaskDataBase = new TaskDataBase();
+        AllianceDatabase = new AllianceDatabase();
+        ActivityDatabase = new ActivityDatabase();
+        TrackPointDatabase = new TrackPointDatabase();
+        ChatDatabase = new ChatDatabase();
+        TextTipDataBase = new TextTipDataBase();
+        MilitaryDatabase = new MilitaryDatabase();
+        MissionDatabase = new MissionDatabase();
+        ShopItemDataBase = new ShopItemDataBase();
+        AllianceTechnologyDatabase = new AllianceTechnologyDatabase();
+        VIPDatabase = new VIPDatabase();
+        KingdomDatabase = new KingdomDatabase();
+        MapDatabase = new MapDatabase();
+        WorldMapDatabase = new WorldMapDatabase();
+        BattleDatabase = new BattleDatabase();
+        EmbassyDatabase = new EmbassyDatabase();
+        HeroExpeditionDatabase = new HeroExpeditionDatabase();
+        TalentDatabase = new TalentDatabase();
     }
 
     public static void StartUpdateServerTime()

@@ -24,6 +24,9 @@ public class GameMain : MonoBehaviour
     /// <summary>The build sent to the store's review, which opens no gift details.</summary>
     public bool IsAuditVersion;
 
+    /// <summary>The login to the server, and the relogin its handlers ask for.</summary>
+    public ConnectLogic connectLogic;
+
     void Awake()
     {
         instance = this;
@@ -37,13 +40,20 @@ public class GameMain : MonoBehaviour
         uiRoot.transform.SetParent(transform, false);
         UIManager.Instance = new UIManager(uiRoot.transform);
 
-        // LOGIN: connect to the server from the settings and send the passport login here.
+        connectLogic = new ConnectLogic();
+        connectLogic.Login();
     }
 
     void Update()
     {
         TimerManager.instance.Update(Time.deltaTime);
 
-        // NETWORK: dispatch the packets received since the last frame here.
+        Client.Instance.Update();
+    }
+
+    /// <summary>Names the logged-in player as the analytics account.</summary>
+    public void SetTalkingDataAccount()
+    {
+        TalkingData.SetAccount(DatabaseManager.PlayerDatabase.Player.uid.ToString());
     }
 }

@@ -29,6 +29,7 @@ public class HeroDatabase
     public bool isCanGuide;
 
     public bool IsBattle = false;
+    public static bool isRunning;
 
     public HeroDatabase()
     {

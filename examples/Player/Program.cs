@@ -4,7 +4,8 @@ using UnityEngine;
 
 /// <summary>
 /// Plays the game without Unity: starts GameMain, then reads typed lines, running a frame after
-/// each. Lines: `frames N`, `open View [args]`, `tap Screen/path`, `show`, `quit`.
+/// each. Lines: `frames N`, `open View [args]`, `tap Screen/path`, `show`, `mouse x y down|up`,
+/// `wheel delta`, `touch x y phase [x y phase]`, `quit`.
 /// </summary>
 public static class Program
 {
@@ -14,6 +15,7 @@ public static class Program
         main.AddComponent<GameMain>();
         Engine.Frame();
         Transform uiRoot = main.transform.Find("UIRoot");
+        Vector2[] fingers = new Vector2[0];
         string line;
         while ((line = Console.ReadLine()) != null && line.Trim() != "quit")
         {
@@ -52,6 +54,29 @@ public static class Program
                                 }
                             }
                         }
+                        foreach (SceneController map in uiRoot.GetComponentsInChildren<SceneController>())
+                        {
+                            MapData tile = WorldMapView.clickMapData;
+                            Console.WriteLine("map point " + map.Point + " distance " + map.CameraDistance + (tile == null ? "" : " clicked " + tile.posX + "," + tile.posY + " " + tile.type));
+                        }
+                        break;
+                    case "mouse":
+                        Input.SetMouse(new Vector3(float.Parse(words[1]), float.Parse(words[2]), 0f), words[3] == "down");
+                        break;
+                    case "wheel":
+                        Input.SetAxis("Mouse ScrollWheel", float.Parse(words[1]));
+                        break;
+                    case "touch":
+                        // One finger per x y phase; its delta is from where the last touch line put it.
+                        Touch[] touches = new Touch[(words.Length - 1) / 3];
+                        for (int i = 0; i < touches.Length; i++)
+                        {
+                            Vector2 position = new Vector2(float.Parse(words[i * 3 + 1]), float.Parse(words[i * 3 + 2]));
+                            TouchPhase phase = Enum.Parse<TouchPhase>(words[i * 3 + 3], true);
+                            touches[i] = new Touch(position, i < fingers.Length ? position - fingers[i] : Vector2.zero, phase);
+                        }
+                        fingers = Array.ConvertAll(touches, t => t.position);
+                        Input.SetTouches(touches);
                         break;
                     case "":
                         break;

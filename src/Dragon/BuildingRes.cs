@@ -68,6 +68,22 @@ namespace Dragon
             get { return _free; }
             set { _free = value; }
         }
+        private CityArea _area = null;
+        [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"area", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(null)]
+        public CityArea area
+        {
+            get { return _area; }
+            set { _area = value; }
+        }
+        private UpdateBuilding _work = null;
+        [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"work", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(null)]
+        public UpdateBuilding work
+        {
+            get { return _work; }
+            set { _work = value; }
+        }
         private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
             { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

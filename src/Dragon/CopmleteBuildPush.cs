@@ -52,6 +52,14 @@ namespace Dragon
             get { return _current; }
             set { _current = value; }
         }
+        private CityArea _area = null;
+        [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"area", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(null)]
+        public CityArea area
+        {
+            get { return _area; }
+            set { _area = value; }
+        }
         private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
             { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

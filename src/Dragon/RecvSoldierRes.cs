@@ -12,6 +12,14 @@ namespace Dragon
             get { return _result; }
             set { _result = value; }
         }
+        private int _areaid = default(int);
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"areaid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int areaid
+        {
+            get { return _areaid; }
+            set { _areaid = value; }
+        }
         private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
             { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -1,0 +1,25 @@
+/// <summary>
+/// Holds the activity state of the session: the tax revenue times and whether the game's
+/// activity dialogs are to be shown.
+/// </summary>
+public class ActivityDatabase
+{
+    /// <summary>
+    /// Set at login, so the activity dialogs show once the activity replies come in.
+    /// </summary>
+    public bool isShowGameDialogs;
+
+    public int reveuneLastTime;
+    public int reveuneAllTime;
+
+    public void ShowGameDialogs()
+    {
+        isShowGameDialogs = true;
+    }
+
+    public void SetReveuneTime(int lastTime, int allTime)
+    {
+        reveuneLastTime = lastTime;
+        reveuneAllTime = allTime;
+    }
+}

@@ -1,0 +1,32 @@
+namespace Dragon
+{
+using ProtoBuf;
+
+    /// <summary>
+    /// A march set out or moved (or, with del, ended).
+    /// </summary>
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"MarchInfoPush")]
+    public class MarchInfoPush : IExtensible
+    {
+        private GoForBattleInfo _info;
+        private bool _del;
+        private IExtension extensionObject;
+
+        public MarchInfoPush() {}
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"info", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public GoForBattleInfo info
+        {
+            get { return _info; }
+            set { _info = value; }
+        }
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"del", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(default(bool))]
+        public bool del
+        {
+            get { return _del; }
+            set { _del = value; }
+        }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+            => Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+}

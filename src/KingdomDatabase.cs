@@ -1,0 +1,30 @@
+using System.Collections.Generic;
+using Dragon;
+
+/// <summary>
+/// Holds the kingdom: its active buffs, the alliance occupying it and its tax rates.
+/// </summary>
+public class KingdomDatabase
+{
+    public List<int> KingdomBuffList = new List<int>();
+
+    public string OccupyAllianceId;
+
+    public Dictionary<int, int> kingdomTaxDict = new Dictionary<int, int>();
+
+    /// <summary>
+    /// Replaces the tax rates; with isRefresh the kingdom views are told.
+    /// </summary>
+    public void SetKingdomTaxInfo(List<CommonMapIntInt> taxList, bool isRefresh)
+    {
+        kingdomTaxDict.Clear();
+        foreach (CommonMapIntInt tax in taxList)
+        {
+            kingdomTaxDict[tax.key] = tax.value;
+        }
+        if (isRefresh)
+        {
+            Message.instance.Send(MsgCMD.KingdomTaxRefresh);
+        }
+    }
+}

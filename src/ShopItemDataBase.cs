@@ -1,0 +1,21 @@
+using System.Collections.Generic;
+
+/// <summary>
+/// The shop: the fast shop asked of the server, and the property amounts that the open build
+/// conditions ask for.
+/// </summary>
+public class ShopItemDataBase
+{
+    public static Dictionary<eProperty, int> NumList = new Dictionary<eProperty, int>();
+
+    /// <summary>
+    /// Whether the reply is to open the fast shop's view.
+    /// </summary>
+    private bool mIsOpenView;
+
+    public void SendFastShopRequest(bool isOpenView)
+    {
+        mIsOpenView = isOpenView;
+        Client.Instance.ClientSender.FastShop();
+    }
+}

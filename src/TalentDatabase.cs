@@ -1,0 +1,19 @@
+using System.Collections.Generic;
+
+/// <summary>
+/// The lord's talents the server has activated, by talent id.
+/// </summary>
+public class TalentDatabase
+{
+    private HashSet<int> mActive = new HashSet<int>();
+
+    public void SetActive(int talentId)
+    {
+        mActive.Add(talentId);
+    }
+
+    public bool IsTalentActive(int talentId)
+    {
+        return mActive.Contains(talentId);
+    }
+}

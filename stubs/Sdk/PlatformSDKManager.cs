@@ -1,0 +1,13 @@
+// Stands in for the platform SDK's app store (Google Play): no store is set up here, and nothing is ever paid.
+public class PlatformSDKManager
+{
+    public static PlatformSDKManager Instance = new PlatformSDKManager();
+
+    /// <summary>The store's setup succeeded; never here, unless a caller sets it.</summary>
+    public static bool isGooglePlaySetupSuccess;
+
+    /// <summary>Resumes the purchases the store left unfinished; this store holds none, since none was paid.</summary>
+    public void StartContinuePurchaseFlow()
+    {
+    }
+}
