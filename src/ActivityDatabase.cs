@@ -9,6 +9,9 @@ public class ActivityDatabase
     /// </summary>
     public bool isShowGameDialogs;
 
+    /// <summary>Whether the cross-server PVP activity is open.</summary>
+    public bool isOpenPVP;
+
     public int reveuneLastTime;
     public int reveuneAllTime;
 

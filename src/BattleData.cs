@@ -34,4 +34,14 @@ public class BattleData
         startTime = info.startTime;
         endTime = info.endTime;
     }
+
+    /// <summary>The siege type of the weapon standing at this march's end; -1 when none stands there.</summary>
+    public int isBattleSiegeType
+    {
+        get
+        {
+            MapData tile = DatabaseManager.MapDatabase.GetMapData(endX, endY, false);
+            return tile != null && tile.mapSiegeWeaponData != null ? tile.mapSiegeWeaponData.siegeType : -1;
+        }
+    }
 }

@@ -234,7 +234,7 @@ public class BuildConditionItem
     /// <param name="index"></param>
     /// <param name="rate"></param>
     /// <returns></returns>
-    public string SetPropetyAndItem(BuildConditionType type, BuildingConfig config, int index, float rate)
+    public string SetPropetyAndItem(BuildConditionType type, BuildingConfig config, int index, float rate = 0)
     {
         
         powerMark.SetActive(false);

@@ -23,6 +23,8 @@ public class BuildingConfig : Config
     /// <summary>Index (as text) to [kind (1 property, 2 item), id, amount].</summary>
     public Dictionary<string, List<int>> buildingExpend;
     public List<float> parameter;
+    /// <summary>On a castle row: building type (as text) to how many of it the castle allows.</summary>
+    public Dictionary<string, int> buildingNum;
 
     public BuildingConfig()
     {

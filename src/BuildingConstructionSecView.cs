@@ -369,7 +369,7 @@ public class BuildingConstructionSecView : View
 
     }
 
-    private void AddCondition(BuildingConfig config, BuildConditionType type, int index, int level = 0)
+    private void AddCondition(BuildingConfig config, BuildConditionType type, int index = 0, int level = 0)
     {
         BuildConditionItem item = AddConditionItem();
         switch (type)

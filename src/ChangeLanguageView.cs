@@ -1,10 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using VoxelWar.Messages;
-using VoxelWar.Enums;
-using VoxelWar.Server.Model;
-using VoxelWar.Message;
-using GameUtils;
 
 [UIAttribute(Layer = UILayer.Secondary, IsFull = true)]
 public class ChangeLanguageView : View, IMessage
@@ -237,7 +232,7 @@ public class LanguageItem
         Message.instance.Send((int)GameMessage.MSG_CONFIRM_CHANGELANGUAGE);
         // The clicked item's GameObject name holds the language id as a string, assigned in
         // ShowlanguageItem, so the id can be read back here.
-        LanguageDatabase.ChangeLanguageID = go.name;
+        LanguageDatabase.ChangeLanguageID = obj.name;
         LanguageDatabase.Changelanguage = language;
         Spr_ischange.gameObject.SetActive(true);
         spr_Selected.gameObject.SetActive(true);

@@ -35,8 +35,7 @@ public class Client
     private Client()
     {
         ClientSender = new ClientSender(this);
-        // CLIENTRECEIVER: turn on when ClientReceiver.cs joins the build.
-        // new ClientReceiver(this);
+        new ClientReceiver(this);
     }
 
     public void Connect(string host, int port, SocketCompleteHandler complete)

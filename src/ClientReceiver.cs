@@ -1417,4 +1417,149 @@ public class ClientReceiver
             Message.instance.Send(MsgCMD.RefreshMapInfo);
         }
     }
+
+    /// <summary>
+    /// A draw's answer: takes away its cost, then hands the type and the items won to DNASchoolView.
+    /// </summary>
+    [Packet((short)Opcode.S2C_LOTTERY_DRAW_RES)]
+    public void ReciveLotteryDraw(short messageId, byte[] data)
+    {
+        LotteryDrawRes proto = UnitySocket.Deserialize<LotteryDrawRes>(data);
+        if (proto != null)
+        {
+            if (proto.result.no == 0)
+            {
+                DatabaseManager.PlayerDatabase.SetResourceData(proto.cost, false, true);
+                Message.instance.Send((int)eMessageType.LotteryDraw, proto.type, proto.info);
+            }
+            else
+            {
+                ErrorCode(proto.result.no);
+            }
+        }
+    }
+
+    /// <summary>
+    /// The player's equipment, asked for at login.
+    /// </summary>
+    [Packet((short)Opcode.S2C_EQUIP_LIST_RES)]
+    public void ReciveEquipmentList(short messageId, byte[] data)
+    {
+        EquipmentListRes proto = UnitySocket.Deserialize<EquipmentListRes>(data);
+        if (proto != null)
+        {
+            DatabaseManager.EquipmentDatabase.SetEquipmentList(proto);
+        }
+    }
+
+    /// <summary>
+    /// The split's answer: the pieces broken down leave EquipmentDatabase, then
+    /// EquipmentDecomposeView refreshes.
+    /// </summary>
+    [Packet((short)Opcode.S2C_SPLIT_EQUIPMENT_RES)]
+    public void ReciveSplitEquipment(short messageId, byte[] data)
+    {
+        SplitEquipmentRes proto = UnitySocket.Deserialize<SplitEquipmentRes>(data);
+        if (proto != null)
+        {
+            if (proto.result.no == 0)
+            {
+                DatabaseManager.EquipmentDatabase.SplitEquipmentRes();
+                Message.instance.Send((int)EventID.Net_Msg_Recv_SplitEquipmentResp);
+            }
+            else
+            {
+                ErrorCode(proto.result.no);
+            }
+        }
+    }
+
+    /// <summary>
+    /// The player's free farmers, asked for at login.
+    /// </summary>
+    [Packet((short)Opcode.S2C_FARMER_NUM_RES)]
+    public void ReciveFarmerNum(short messageId, byte[] data)
+    {
+        UserFarmerNumRes proto = UnitySocket.Deserialize<UserFarmerNumRes>(data);
+        if (proto != null)
+        {
+            if (proto.result.no == 0)
+            {
+                DatabaseManager.FarmerDatabase.SetFreeFarmer(proto.free);
+                Message.instance.Send((M)GameConstDefine.Message.NOTIFY_FARMER_CHANGE);
+            }
+            else
+            {
+                ErrorCode(proto.result.no);
+            }
+        }
+    }
+
+    /// <summary>
+    /// The alliance warehouse's stock and last store time, for the warehouse screen.
+    /// </summary>
+    [Packet((short)Opcode.S2C_ALLIANCE_DEPOT_RES)]
+    public void AskAllianceDepotRes(short messageId, byte[] data)
+    {
+        AskAllianceDepotRes proto = UnitySocket.Deserialize<AskAllianceDepotRes>(data);
+        if (proto != null)
+        {
+            Message.instance.Send(MsgCMD.AlliWarehouseInfo, proto);
+        }
+    }
+
+    /// <summary>
+    /// The player's tasks, asked for each time TaskView opens: TaskDataBase takes them and
+    /// TaskView refreshes each kind.
+    /// </summary>
+    [Packet((short)Opcode.S2C_QUEST_LIST_RES)]
+    public void ReciveTaskList(short messageId, byte[] data)
+    {
+        PbTaskInfo proto = UnitySocket.Deserialize<PbTaskInfo>(data);
+        if (proto != null)
+        {
+            DatabaseManager.TaskDataBase.ResetTask(proto);
+            Message.instance.Send(MsgCMD.UpdateTask, eTaskType.Main);
+            Message.instance.Send(MsgCMD.UpdateTask, eTaskType.Daily);
+            Message.instance.Send(MsgCMD.UpdateTask, eTaskType.DailyReword);
+            Message.instance.Send(MsgCMD.UpdateTask, eTaskType.Achievement);
+        }
+    }
+
+    /// <summary>
+    /// A claim's answer: adds what it gave, then TaskView shows the next main task, the chest
+    /// opened, or the achievement group's next step.
+    /// </summary>
+    [Packet((short)Opcode.S2C_QUEST_DRAW_RES)]
+    public void ReciveTaskDraw(short messageId, byte[] data)
+    {
+        QuestDrawRes proto = UnitySocket.Deserialize<QuestDrawRes>(data);
+        if (proto != null)
+        {
+            if (proto.result.no == 0)
+            {
+                if (proto.add != null)
+                {
+                    DatabaseManager.PlayerDatabase.SetResourceData(proto.add, true, true);
+                }
+                TaskData task = DatabaseManager.TaskDataBase.DrawTask((eTaskType)proto.type, proto.id, proto.task);
+                switch ((eTaskType)proto.type)
+                {
+                    case eTaskType.Main:
+                        Message.instance.Send(MsgCMD.UpdateTask, eTaskType.Main);
+                        break;
+                    case eTaskType.DailyReword:
+                        Message.instance.Send(MsgCMD.DrawDailyTask, proto.id);
+                        break;
+                    case eTaskType.Achievement:
+                        Message.instance.Send(MsgCMD.ClaimeAchievementTask, task);
+                        break;
+                }
+            }
+            else
+            {
+                ErrorCode(proto.result.no);
+            }
+        }
+    }
 }

@@ -40,6 +40,11 @@ public class ClientSender
         Send(MessageCode.AllianceAssInfoReq);
     }
 
+    public void AllianceBuildAttStatusReq(int x, int y, int status)
+    {
+        Send(MessageCode.AllianceBuildAttStatusReq, new AllianceBuildAttStatusReq { x = x, y = y, status = status });
+    }
+
     public void AllianceBuildPlusReq()
     {
         Send(MessageCode.AllianceBuildPlusReq);
@@ -63,6 +68,12 @@ public class ClientSender
     public void CheckPlayerInfo(long uid)
     {
         Send(MessageCode.CheckPlayerInfo, new CheckPlayerInfoReq { uid = uid });
+    }
+
+    /// <summary>Saves one of the client statuses the server keeps for the player.</summary>
+    public void ClientStatueReq(int type, int value)
+    {
+        Send(MessageCode.ClientStatueReq, new ClientStatueReq { info = new ClientStatusInfo { type = type, value = value } });
     }
 
     public void CreateCrossDoorReq(long uid, int x, int y)
@@ -103,6 +114,12 @@ public class ClientSender
     public void MapMonsterRefreshReq()
     {
         Send(MessageCode.MapMonsterRefreshReq);
+    }
+
+    /// <summary>Asks to view the map of server zoneId.</summary>
+    public void MigrateLoginReq(int zoneId)
+    {
+        Send(MessageCode.MigrateLoginReq, new MigrateLoginReq { zoneid = zoneId });
     }
 
     public void MissionbarInfo()
@@ -215,6 +232,11 @@ public class ClientSender
         Send(MessageCode.UserForgeInfoReq);
     }
 
+    public void SplitEquipmentReq()
+    {
+        Send(MessageCode.SplitEquipmentReq, new SplitEquipmentReq { ids = DatabaseManager.EquipmentDatabase.DecomposeEquipList });
+    }
+
     public void SiegeAttackPos(int type, long uid)
     {
         Send(MessageCode.WeaponAtkCastleReq, new WeaponAtkCastleReq { type = type, uid = uid });
@@ -258,6 +280,11 @@ public class ClientSender
     public void UserFarmerNumReq()
     {
         Send(MessageCode.UserFarmerNumReq);
+    }
+
+    public void BuildRefReq(int option, int areaId, int type, int farmer)
+    {
+        Send(MessageCode.BUILDREF, new BuildingReq { option = option, areaid = areaId, type = type, farmer = farmer });
     }
 
     public void UserFarmerWorkReq()

@@ -265,8 +265,7 @@ public class DNASchoolView: View,IMessage
         HeroDatabase.isRunning = true;
         TimerManager.instance.Remove(timecode1);
         TimerManager.instance.Remove(timecode2);
-       // Spawns one reward a second, ten firings in all. The last firing finds i already at 10
-       // only if an earlier one was skipped, so the lock can stay set.
+       // Spawns one reward a second; the eleventh firing finds i at 10 and releases the lock.
        timecode1= TimerManager.instance.Add((value1) =>
         {
             if (i < 10)
@@ -286,7 +285,7 @@ public class DNASchoolView: View,IMessage
                 HeroDatabase.isRunning = false;
             }
 
-        }, 1f, 10, true);
+        }, 1f, 11, true);
 
       
     }

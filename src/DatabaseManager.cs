@@ -46,6 +46,12 @@ public static class DatabaseManager
     public static EmbassyDatabase EmbassyDatabase { get; private set; }
     public static HeroExpeditionDatabase HeroExpeditionDatabase { get; private set; }
     public static TalentDatabase TalentDatabase { get; private set; }
+    public static AllianceBuildDatabase AllianceBuildDatabase { get; private set; }
+    public static SiegeDataBase SiegeDataBase { get; private set; }
+    public static FarmerDatabase FarmerDatabase { get; private set; }
+    public static LanguageDatabase LanguageDatabase { get; private set; }
+    public static RechargeDatabase RechargeDatabase { get; private set; }
+    public static EquipmentDatabase EquipmentDatabase { get; private set; }
 
     static DatabaseManager()
     {
@@ -83,6 +89,12 @@ public static class DatabaseManager
         EmbassyDatabase = new EmbassyDatabase();
         HeroExpeditionDatabase = new HeroExpeditionDatabase();
         TalentDatabase = new TalentDatabase();
+        AllianceBuildDatabase = new AllianceBuildDatabase();
+        SiegeDataBase = new SiegeDataBase();
+        FarmerDatabase = new FarmerDatabase();
+        LanguageDatabase = new LanguageDatabase();
+        RechargeDatabase = new RechargeDatabase();
+        EquipmentDatabase = new EquipmentDatabase();
     }
 
     public static void StartUpdateServerTime()

@@ -27,6 +27,9 @@ public class GameMain : MonoBehaviour
     /// <summary>The login to the server, and the relogin its handlers ask for.</summary>
     public ConnectLogic connectLogic;
 
+    /// <summary>The game's state machine.</summary>
+    public GameFsm fsm = new GameFsm();
+
     void Awake()
     {
         instance = this;
@@ -39,6 +42,7 @@ public class GameMain : MonoBehaviour
         GameObject uiRoot = new GameObject("UIRoot");
         uiRoot.transform.SetParent(transform, false);
         UIManager.Instance = new UIManager(uiRoot.transform);
+        LuaManager.instance = new LuaManager();
 
         connectLogic = new ConnectLogic();
         connectLogic.Login();

@@ -40,4 +40,14 @@ public static class HexUtils
         y = rr;
         x = rq + (rr - (rr & 1)) / 2;
     }
+
+    /// <summary>The number of steps from tile (x1, y1) to tile (x2, y2).</summary>
+    public static int Distance(int x1, int y1, int x2, int y2)
+    {
+        int q1 = x1 - (y1 - (y1 & 1)) / 2;
+        int q2 = x2 - (y2 - (y2 & 1)) / 2;
+        int dq = q1 - q2;
+        int dr = y1 - y2;
+        return (System.Math.Abs(dq) + System.Math.Abs(dr) + System.Math.Abs(dq + dr)) / 2;
+    }
 }

@@ -68,4 +68,36 @@ public class ItemDatabase
     {
         return mItems.ContainsKey(id);
     }
+
+    /// <summary>The item's icon, its sprite name in the item atlas.</summary>
+    public string GetItemIcon(int id)
+    {
+        return ConfigManager.Instance.GetConfig<ItemConfig>(id).icon.ToString();
+    }
+
+    /// <summary>The atlas of a reward's icon, by its kind: 1 a property, 2 an item.</summary>
+    public UIAtlas GetDicItemAtl(int type, int id)
+    {
+        return type == 1 ? ResourceManager.instance.GetAtlas("NMain0", "NMain0") : ResourceManager.instance.GetAtlas("Item", "ItemIconAtlas");
+    }
+
+    /// <summary>The sprite of a reward's icon, by its kind: 1 a property, 2 an item.</summary>
+    public string GetDicItemIcon(int type, int id)
+    {
+        return type == 1 ? LanguageManager.Instance.GetPropertyIcon(id) : GetItemIcon(id);
+    }
+
+    /// <summary>The frame sprite of a reward, by the quality of the item (a property's is white).</summary>
+    public string GetDicItemColor(int type, int id, int num)
+    {
+        int quality = type == 1 ? (int)eItemQuality.White : ConfigManager.Instance.GetConfig<ItemConfig>(id).quality;
+        return DatabaseManager.EquipmentDatabase.GetItemBgSpr((eItemQuality)quality);
+    }
+
+    /// <summary>The badge drawn over a ranked item's icon, e.g. "ItemFront_2"; "" for an item without rank or an id of no item.</summary>
+    public string GetItemFrontSpr(int id)
+    {
+        ItemConfig cfg = ConfigManager.Instance.GetConfig<ItemConfig>(id);
+        return cfg != null && cfg.rank > 0 ? "ItemFront_" + cfg.rank : string.Empty;
+    }
 }

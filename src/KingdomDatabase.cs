@@ -27,4 +27,10 @@ public class KingdomDatabase
             Message.instance.Send(MsgCMD.KingdomTaxRefresh);
         }
     }
+
+    /// <summary>Whether the player is among those stationed (uidList).</summary>
+    public bool HasStationed(List<long> uidList)
+    {
+        return uidList.Contains(DatabaseManager.PlayerDatabase.Player.uid);
+    }
 }

@@ -56,4 +56,16 @@ public class LanguageManager
         mParameter.TryGetValue(key, out value);
         return value;
     }
+
+    /// <summary>The name of the resource (PropertyConfig, id as eProperty).</summary>
+    public string GetPropertyName(int id)
+    {
+        return GetLanguage(ConfigManager.Instance.GetConfig<PropertyConfig>(id).name.ToString());
+    }
+
+    /// <summary>The sprite name of the resource's icon.</summary>
+    public string GetPropertyIcon(int id)
+    {
+        return ConfigManager.Instance.GetConfig<ArtsConfig>(ConfigManager.Instance.GetConfig<PropertyConfig>(id).icon).pathWithName;
+    }
 }

@@ -77,6 +77,10 @@ public class MapDatabase
     public void SetUser(MapUser user)
     {
         NewMapData(user.x, user.y, eMapType.User).mapUser = new MapUserData(user);
+        if (user.uid == DatabaseManager.PlayerDatabase.Player.uid)
+        {
+            DatabaseManager.PlayerDatabase.Player.protectTime = user.protect_time;
+        }
     }
 
     public void SetResource(MapResource res)
@@ -91,7 +95,12 @@ public class MapDatabase
 
     public void SetAllianceBuild(MapAllianceBuildList build)
     {
-        NewMapData(build.iX, build.iY, eMapType.Alliance).mapAlliance = new MapAllianceData(build);
+        MapData mapData = NewMapData(build.iX, build.iY, eMapType.Alliance);
+        mapData.mapAlliance = new MapAllianceData(build);
+        if (!string.IsNullOrEmpty(mapData.mapAlliance.allianceId) && mapData.mapAlliance.allianceId == DatabaseManager.PlayerDatabase.Player.allianceId)
+        {
+            DatabaseManager.AllianceBuildDatabase.SetHaveBuild(mapData);
+        }
     }
 
     public void SetCenterCity(MapCenterCityInfo city)
@@ -130,5 +139,23 @@ public class MapDatabase
         mapData.type = type;
         mMapDatas[Key(x, y)] = mapData;
         return mapData;
+    }
+
+    /// <summary>Whether tile (x, y) lies in the black land, the blackLandRange tiles around the map's centre.</summary>
+    public bool IsBlackLand(int x, int y)
+    {
+        int centre = WorldMapView.MapSize / 2;
+        return HexUtils.Distance(x, y, centre, centre) <= int.Parse(LanguageManager.Instance.GetParameter("blackLandRange"));
+    }
+
+    /// <summary>
+    /// Goes to the map of server serverId and to tile (x, y) on it: the server moves the player's
+    /// view there, the map follows (MsgCMD.MapJumpPos) and the tiles around are asked for.
+    /// </summary>
+    public void JumpOtherServerMap(int serverId, int x, int y)
+    {
+        Client.Instance.ClientSender.MigrateLoginReq(serverId);
+        Message.instance.Send(MsgCMD.MapJumpPos, x, y);
+        ReqsMapData(x, y);
     }
 }

@@ -7,4 +7,10 @@ public class MilitaryDatabase
     {
         Client.Instance.ClientSender.SendMilitary();
     }
+
+    /// <summary>Whether a rally is already marching on tile (x, y).</summary>
+    public bool IsMassToTarget(int x, int y)
+    {
+        return DatabaseManager.BattleDatabase.GetBattleData(x, y, BattleEvent.ArmyMass_Go) != null;
+    }
 }

@@ -53,4 +53,11 @@ public enum Opcode : short
     S2C_COMMON_RESULT = MessageCode.CommonResult,
     S2C_SOLDIERS_TRAINING_ACC_CURE = MessageCode.AccCureSoldierReq,
     S2C_MODICAL_ADD_SOLDIER = MessageCode.PushHospAddSoldier,
+    S2C_LOTTERY_DRAW_RES = MessageCode.LuckyDrawReq,
+    S2C_EQUIP_LIST_RES = MessageCode.SEND_EQUIP_REQUEST,
+    S2C_SPLIT_EQUIPMENT_RES = MessageCode.SplitEquipmentReq,
+    S2C_FARMER_NUM_RES = MessageCode.UserFarmerNumReq,
+    S2C_ALLIANCE_DEPOT_RES = MessageCode.AskAllianceDepotReq,
+    S2C_QUEST_LIST_RES = MessageCode.QUEST_LIST,
+    S2C_QUEST_DRAW_RES = MessageCode.QUEST_DRAW,
 }

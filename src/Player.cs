@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Dragon;
 
 /// <summary>
 /// The player logged in: who they are, their alliance, map position, energy and resources.
@@ -22,6 +23,10 @@ public class Player
     public int moveEnergy;
     /// <summary>When the move energy last grew, in server seconds.</summary>
     public int moveEnergyTime;
+    /// <summary>The alliance's energy for moving its base.</summary>
+    public int moveAllianceEnergy;
+    /// <summary>When the protection cover over the city ends, in server seconds (as the city's map tile tells).</summary>
+    public int protectTime;
     public int AllianceWealTimes;
     public int isFristJoinAlliance;
     public eTitle title;
@@ -35,6 +40,22 @@ public class Player
     {
         int value;
         propertys.TryGetValue(type, out value);
+        return value;
+    }
+
+    /// <summary>The bonus of that kind that the worn equipment gives together (0.1: 10%).</summary>
+    public float GetEquipParam(eEquipParam param)
+    {
+        float value = 0;
+        foreach (PBEquipment equip in DatabaseManager.EquipmentDatabase.GetEquipListByType(0))
+        {
+            Dictionary<string, float> bonus = DatabaseManager.EquipmentDatabase.GetEquipmentConfig(equip.id).param;
+            float add;
+            if (equip.iswear == 1 && bonus != null && bonus.TryGetValue(((int)param).ToString(), out add))
+            {
+                value += add;
+            }
+        }
         return value;
     }
 }

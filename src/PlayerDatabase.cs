@@ -71,6 +71,7 @@ public class PlayerDatabase
     /// <summary>Shows the main screen again on the player just loaded.</summary>
     public void ReLoading()
     {
+        UIManager.Instance.ShowView(WindowName.WorldMapView);
         UIManager.Instance.ShowView("MainUIView");
     }
 
@@ -113,5 +114,23 @@ public class PlayerDatabase
             }
             Player.propertys[type] = value;
         }
+    }
+
+    /// <summary>The player has accepted the user agreement; a language change asks again.</summary>
+    public bool isAgreement;
+
+    /// <summary>False makes the next login run its first-login check again.</summary>
+    public bool IsFristLogin;
+
+    /// <summary>Whether the protection cover is over the player's city; attacking breaks it.</summary>
+    public bool IsPortect()
+    {
+        return Player.protectTime > DatabaseManager.SysTime;
+    }
+
+    /// <summary>Whether the player may act on the other server whose map is open: their cross-server door stands there.</summary>
+    public bool CheckServerinfo()
+    {
+        return DatabaseManager.MapDatabase.IsHasTransterDoor;
     }
 }

@@ -42,4 +42,45 @@ public class PoolManager
         }
         pool.Add(go);
     }
+
+    /// <summary>An active copy of prefab (named as it) under parent: one given back by that name, or a new one.</summary>
+    public GameObject GetGameObject(GameObject prefab, Transform parent)
+    {
+        GameObject go;
+        List<GameObject> pool;
+        if (mPools.TryGetValue(prefab.name, out pool) && pool.Count > 0)
+        {
+            go = pool[pool.Count - 1];
+            pool.RemoveAt(pool.Count - 1);
+        }
+        else
+        {
+            go = Object.Instantiate(prefab);
+            go.name = prefab.name;
+        }
+        go.transform.SetParent(parent, false);
+        go.SetActive(true);
+        return go;
+    }
+
+    /// <summary>An active copy of prefab under parent, as GetGameObject.</summary>
+    public GameObject GetGo(GameObject prefab, Transform parent)
+    {
+        return GetGameObject(prefab, parent);
+    }
+
+    /// <summary>An active copy of the prefab at path (e.g. Prefabs/Effect/X) under parent: one given back under path, or a new one.</summary>
+    public GameObject GetAtPool(string path, Transform parent)
+    {
+        List<GameObject> pool;
+        if (mPools.TryGetValue(path, out pool) && pool.Count > 0)
+        {
+            GameObject go = pool[pool.Count - 1];
+            pool.RemoveAt(pool.Count - 1);
+            go.transform.SetParent(parent, false);
+            go.SetActive(true);
+            return go;
+        }
+        return GetGameObject(Resources.Load<GameObject>(path), parent);
+    }
 }

@@ -18,4 +18,11 @@ public class ShopItemDataBase
         mIsOpenView = isOpenView;
         Client.Instance.ClientSender.FastShop();
     }
+
+    /// <summary>The diamonds the shop asks for one of the item.</summary>
+    public int GetPrice(int itemId)
+    {
+        ItemConfig item = ConfigManager.Instance.GetConfig<ItemConfig>(itemId);
+        return ConfigManager.Instance.GetConfig<ShopConfig>(item.shopId).price;
+    }
 }

@@ -16,4 +16,10 @@ public class TalentDatabase
     {
         return mActive.Contains(talentId);
     }
+
+    /// <summary>The index-th value of the talent's effect (PlayerTalentConfig.parameter).</summary>
+    public float GetTalentParameter(int talentId, int index)
+    {
+        return ConfigManager.Instance.GetConfig<PlayerTalentConfig>(talentId).parameter[index];
+    }
 }

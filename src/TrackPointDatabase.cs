@@ -7,6 +7,7 @@ using Dragon;
 public class TrackPointDatabase
 {
     private Dictionary<ePointType, Dictionary<int, int>> mPoints = new Dictionary<ePointType, Dictionary<int, int>>();
+    private List<TrackPoint> mEnabled = new List<TrackPoint>();
 
     public void SetPoint(ePointType type, int num, int id)
     {
@@ -17,6 +18,13 @@ public class TrackPointDatabase
             mPoints[type] = points;
         }
         points[id] = num;
+        foreach (TrackPoint point in mEnabled)
+        {
+            if (point.type == type)
+            {
+                point.Refresh();
+            }
+        }
     }
 
     /// <summary>
@@ -44,6 +52,20 @@ public class TrackPointDatabase
         foreach (RedPointInfo point in points)
         {
             SetPoint((ePointType)point.type, point.num, 0);
+        }
+    }
+
+    /// <summary>Shows the points and has them follow their counts (enable), or lets them be.</summary>
+    public void SetPointsEnable(TrackPoint[] points, bool enable)
+    {
+        foreach (TrackPoint point in points)
+        {
+            mEnabled.Remove(point);
+            if (enable)
+            {
+                mEnabled.Add(point);
+                point.Refresh();
+            }
         }
     }
 }

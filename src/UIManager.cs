@@ -137,4 +137,16 @@ public class UIManager : INotifier
     {
         Instance.ShowView("DialogView", title, content, okText, okCallBack, cancelText, cancelCallBack, isClose);
     }
+
+    /// <summary>Asks (through MsgCMD.CostItemTip, to the tip screen) to spend count of item itemId; callBack runs on yes.</summary>
+    public static void CostItemTip(string title, string content, int count, Action<bool> callBack, int itemId)
+    {
+        Message.instance.Send(MsgCMD.CostItemTip, title, content, count, callBack, itemId);
+    }
+
+    /// <summary>Asks (through MsgCMD.CostResTip, to the tip screen) to spend cost diamonds; callBack runs on yes.</summary>
+    public static void CostResTip(string title, string content, int cost, Action callBack)
+    {
+        Message.instance.Send(MsgCMD.CostResTip, title, content, cost, callBack);
+    }
 }

@@ -13,4 +13,9 @@ public class VirtualMapDataBase
     {
         isInVirtualMap = true;
     }
+
+    /// <summary>Plays the virtual map's next scripted step (the player did what it waited for).</summary>
+    public virtual void DoStep()
+    {
+    }
 }

@@ -22,6 +22,9 @@ public class WorldMapView : View
     /// <summary>The tile of the last click on the map.</summary>
     public static MapData clickMapData;
 
+    /// <summary>The menu of the tiles clicked.</summary>
+    private MapOperate mapOperate = new MapOperate();
+
     protected override void Start()
     {
         mCamera = new GameObject("MapCamera").AddComponent<Camera>();
@@ -57,7 +60,7 @@ public class WorldMapView : View
             int x, y;
             HexUtils.WorldToGrid(pos.x, pos.z, out x, out y);
             clickMapData = DatabaseManager.MapDatabase.GetMapData(x, y, true);
-            // MAPOPERATE (next issue): mapOperate.SetMap(clickMapData);
+            mapOperate.SetMap(clickMapData);
         }
     }
 }

@@ -5,6 +5,7 @@
 public enum eBuildingType
 {
     None = 0,
+    Castle = 101,
     Training = 102,
     Hospital = 105,
     Arsenal = 108,

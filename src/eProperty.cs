@@ -6,5 +6,7 @@ public enum eProperty
     Gold = 1,
     Wood = 2,
     Stone = 3,
-    IronOre = 4
+    IronOre = 4,
+    /// <summary>The premium currency that pays for instant work.</summary>
+    Diamond = 5
 }

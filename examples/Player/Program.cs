@@ -5,7 +5,7 @@ using UnityEngine;
 /// <summary>
 /// Plays the game without Unity: starts GameMain, then reads typed lines, running a frame after
 /// each. Lines: `frames N`, `open View [args]`, `tap Screen/path`, `show`, `mouse x y down|up`,
-/// `wheel delta`, `touch x y phase [x y phase]`, `quit`.
+/// `wheel delta`, `touch x y phase [x y phase]`, `lua code`, `quit`.
 /// </summary>
 public static class Program
 {
@@ -59,6 +59,9 @@ public static class Program
                             MapData tile = WorldMapView.clickMapData;
                             Console.WriteLine("map point " + map.Point + " distance " + map.CameraDistance + (tile == null ? "" : " clicked " + tile.posX + "," + tile.posY + " " + tile.type));
                         }
+                        break;
+                    case "lua":
+                        LuaManager.instance.luaEnv.DoString(line.Substring(line.IndexOf("lua") + 3).Trim());
                         break;
                     case "mouse":
                         Input.SetMouse(new Vector3(float.Parse(words[1]), float.Parse(words[2]), 0f), words[3] == "down");

@@ -49,6 +49,14 @@ namespace Dragon
             get { return _tlevel; }
             set { _tlevel = value; }
         }
+        private int _protect_time;
+        [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"protect_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int protect_time
+        {
+            get { return _protect_time; }
+            set { _protect_time = value; }
+        }
 
         private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)

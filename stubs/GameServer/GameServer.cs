@@ -59,7 +59,8 @@ public static class GameServer
     }
 
     /// <summary>
-    /// Reads the client's frames (Packet's layout) and answers each from replies.json, echoing its serial.
+    /// Reads the client's frames (Packet's layout) and answers each from replies.json, echoing its serial:
+    /// the entry "id body-in-hex" if there is one (requests that differ only by body), else "id".
     /// </summary>
     static void Serve(object state)
     {
@@ -76,7 +77,7 @@ public static class GameServer
                 short id = (short)(header[8] << 8 | header[9]);
                 byte[] body = new byte[length - 10];
                 stream.ReadExactly(body, 0, body.Length);
-                JArray replies = sReplies[id.ToString()] as JArray;
+                JArray replies = (sReplies[id + " " + Convert.ToHexString(body)] ?? sReplies[id.ToString()]) as JArray;
                 Console.WriteLine("Request " + id + " " + Name(id) + ", serial " + serial + ", " + body.Length + " bytes" + (replies == null ? ": no reply in replies.json" : ""));
                 if (replies != null)
                 {

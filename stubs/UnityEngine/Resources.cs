@@ -84,7 +84,8 @@ namespace UnityEngine
         /// Reads a `.prefab` layout: each line a path below the root ("." for the root itself), then
         /// `key=value` settings of the object (active, layer), then component type names, each
         /// followed by `key=value` settings of its fields or properties (quote values with spaces),
-        /// e.g. `Top/QuestGroup/TaskLabel UILabel text="Daily quests"`. Parents are implied.
+        /// e.g. `Top/QuestGroup/TaskLabel UILabel text="Daily quests"`; a path with spaces is quoted too,
+        /// e.g. `"Top/Scroll View" UIPanel`. Parents are implied.
         /// </summary>
         static GameObject LoadPrefab(string path)
         {
@@ -101,12 +102,12 @@ namespace UnityEngine
             GameObject root = NewAsset(Path.GetFileName(path));
             foreach (string line in File.ReadAllLines(file))
             {
-                MatchCollection tokens = Regex.Matches(line, "\\S+?=\"[^\"]*\"|\\S+");
+                MatchCollection tokens = Regex.Matches(line, "\"[^\"]*\"|\\S+?=\"[^\"]*\"|\\S+");
                 if (tokens.Count == 0 || tokens[0].Value.StartsWith("#"))
                 {
                     continue;
                 }
-                GameObject go = tokens[0].Value == "." ? root : Child(root, tokens[0].Value);
+                GameObject go = tokens[0].Value == "." ? root : Child(root, tokens[0].Value.Trim('"'));
                 object target = go;
                 for (int i = 1; i < tokens.Count; i++)
                 {

@@ -463,9 +463,13 @@ return S";
             }
         }
 
+        // Runs from lua_close too, where a state left to the finalizer has no KeraLua.Lua object any more.
+        [DllImport("lua54")]
+        static extern IntPtr lua_touserdata(IntPtr L, int index);
+
         int GarbageCollect(IntPtr L)
         {
-            int id = Marshal.ReadInt32(Lua.FromIntPtr(L).ToUserData(1));
+            int id = Marshal.ReadInt32(lua_touserdata(L, 1));
             object o;
             int cached;
             if (mObjects.Remove(id, out o) && mIds.TryGetValue(o, out cached) && cached == id)

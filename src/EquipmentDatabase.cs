@@ -1,0 +1,57 @@
+using System.Collections.Generic;
+using Dragon;
+
+/// <summary>
+/// The player's old equipment (PBEquipment, by EquipmentConfig id) and new equipment
+/// (PBNewEquipment, by EquipmentNewConfig id) as the server last sent them.
+/// </summary>
+public class EquipmentDatabase
+{
+    private List<PBEquipment> mEquipments = new List<PBEquipment>();
+    private List<PBNewEquipment> mNewEquipments = new List<PBNewEquipment>();
+
+    /// <summary>The ids of the old pieces the last split request asked to break down.</summary>
+    public List<int> DecomposeEquipList = new List<int>();
+
+    public void SetEquipmentList(EquipmentListRes proto)
+    {
+        mEquipments = new List<PBEquipment>(proto.equipments);
+        mNewEquipments = new List<PBNewEquipment>(proto.newEquipments);
+    }
+
+    /// <summary>The split went through: the pieces of DecomposeEquipList are gone.</summary>
+    public void SplitEquipmentRes()
+    {
+        mEquipments.RemoveAll(e => DecomposeEquipList.Contains(e.id));
+    }
+
+    /// <summary>A new list of the old pieces of that slot (EquipmentConfig.type); 0: all of them.</summary>
+    public List<PBEquipment> GetEquipListByType(int type)
+    {
+        return mEquipments.FindAll(e => type == 0 || GetEquipmentConfig(e.id).type == type);
+    }
+
+    /// <summary>The owned pieces of new equipment of that EquipmentNewConfig id.</summary>
+    public List<PBNewEquipment> GetAllHaveNewEquipList(int id)
+    {
+        return mNewEquipments.FindAll(e => e.id == id);
+    }
+
+    public EquipmentConfig GetEquipmentConfig(int id)
+    {
+        return ConfigManager.Instance.GetConfig<EquipmentConfig>(id);
+    }
+
+    /// <summary>The piece's sprite name (ArtsConfig of its icon), or "" when the art has no row.</summary>
+    public string GetIcon(EquipmentConfig config)
+    {
+        ArtsConfig arts = ConfigManager.Instance.GetConfig<ArtsConfig>(config.icon);
+        return arts == null ? "" : arts.pathWithName;
+    }
+
+    /// <summary>The frame sprite of a quality, e.g. "ItemBg_Blue".</summary>
+    public string GetItemBgSpr(eItemQuality quality)
+    {
+        return "ItemBg_" + quality;
+    }
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// The state of a building's work queue.
+/// </summary>
+public enum eBuildingState
+{
+}

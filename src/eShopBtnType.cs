@@ -1,0 +1,7 @@
+/// <summary>
+/// The tabs of the shop.
+/// </summary>
+public enum eShopBtnType
+{
+    Hot
+}
