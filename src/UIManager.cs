@@ -47,9 +47,7 @@ public class UIManager : INotifier
                 Debug.LogError("UIManager: no view " + name);
                 return;
             }
-            UIAttribute ui = (UIAttribute)Attribute.GetCustomAttribute(type, typeof(UIAttribute));
-            UILayer layer = ui == null ? UILayer.Scene : ui.Layer;
-            GameObject go = PoolManager.Instance.GetAtPool("View", name, mRoot.Find(layer.ToString()));
+            GameObject go = PoolManager.Instance.GetAtPool("View", name, mRoot.Find(Attribute(type).Layer.ToString()));
             view = (View)Activator.CreateInstance(type);
             mViews[name] = view;
             view.Activation(go);
@@ -58,11 +56,29 @@ public class UIManager : INotifier
         {
             view.Hiding();
         }
+        // A screen of the main layers covers the full screens open there; popups and tips cover nothing.
+        if (Attribute(view).Layer <= UILayer.Secondary)
+        {
+            foreach (string shown in mShown.ToArray())
+            {
+                if (shown != name && Attribute(mViews[shown]).IsFull)
+                {
+                    HideView(shown);
+                }
+            }
+        }
         mShown.Remove(name);
         mShown.Add(name);
         mLink.Remove(name);
         mLink.Add(name);
         view.Showing(args);
+    }
+
+    /// <summary>The screen's [UI] attribute; none is the Scene layer, not full.</summary>
+    private static UIAttribute Attribute(object view)
+    {
+        Type type = view as Type ?? view.GetType();
+        return (UIAttribute)System.Attribute.GetCustomAttribute(type, typeof(UIAttribute)) ?? new UIAttribute();
     }
 
     public void ShowView<T>(string name, params object[] args) where T : View
