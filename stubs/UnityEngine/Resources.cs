@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Text.RegularExpressions;
 
@@ -100,6 +101,7 @@ namespace UnityEngine
                 return null;
             }
             GameObject root = NewAsset(Path.GetFileName(path));
+            sRoot = root;
             foreach (string line in File.ReadAllLines(file))
             {
                 MatchCollection tokens = Regex.Matches(line, "\"[^\"]*\"|\\S+?=\"[^\"]*\"|\\S+");
@@ -187,8 +189,19 @@ namespace UnityEngine
             Debug.LogError(target.GetType().Name + " has no " + key);
         }
 
+        /// <summary>The prefab being read: GameObject values are paths below it, e.g. activate=Top/A,Top/B.</summary>
+        static GameObject sRoot;
+
         static object Convert(string value, Type type)
         {
+            if (type == typeof(GameObject))
+            {
+                return Child(sRoot, value);
+            }
+            if (type == typeof(List<GameObject>))
+            {
+                return value.Split(',').Select(p => Child(sRoot, p)).ToList();
+            }
             if (type.IsEnum)
             {
                 return Enum.Parse(type, value);
