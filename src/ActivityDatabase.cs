@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+
 /// <summary>
 /// Holds the activity state of the session: the tax revenue times and whether the game's
 /// activity dialogs are to be shown.
@@ -24,5 +26,13 @@ public class ActivityDatabase
     {
         reveuneLastTime = lastTime;
         reveuneAllTime = allTime;
+    }
+
+    /// <summary>The GM activities (eOpenLevelType) open now, as the activity reply sent them.</summary>
+    public List<int> openGMActivitys = new List<int>();
+
+    public bool GMActivityInfoIsOpen(int type)
+    {
+        return openGMActivitys.Contains(type);
     }
 }

@@ -10,4 +10,6 @@ public class BuildQueueData
     public int endTime;
     public int needTime;
     public int key;
+    /// <summary>The researched tech's row, on a research.</summary>
+    public TechnologyConfig tech;
 }

@@ -1562,4 +1562,30 @@ public class ClientReceiver
             }
         }
     }
+
+    /// <summary>
+    /// The player's gift packs, asked for at login: the sold-once packs bought, then the packs on
+    /// offer, which GiftDatabase keeps and announces (8026).
+    /// </summary>
+    [Packet((short)Opcode.S2C_RECHARGE_GIFT_INFO_RES)]
+    public void ReciveRechargeGiftInfo(short messageId, byte[] data)
+    {
+        UserRechargeGiftInfoRes proto = UnitySocket.Deserialize<UserRechargeGiftInfoRes>(data);
+        if (proto != null)
+        {
+            DatabaseManager.GiftDatabase.buyGiftList = proto.buyGifts;
+            DatabaseManager.GiftDatabase.SetGiftList(proto.gifts);
+        }
+    }
+
+    /// <summary>The GM activities open now, asked for at login.</summary>
+    [Packet((short)Opcode.S2C_ACTIVITY_MAIN_SHOW_RES)]
+    public void ReciveActivityMainShow(short messageId, byte[] data)
+    {
+        ActivityMainShowRes proto = UnitySocket.Deserialize<ActivityMainShowRes>(data);
+        if (proto != null)
+        {
+            DatabaseManager.ActivityDatabase.openGMActivitys = proto.activitys;
+        }
+    }
 }

@@ -52,6 +52,9 @@ public static class DatabaseManager
     public static LanguageDatabase LanguageDatabase { get; private set; }
     public static RechargeDatabase RechargeDatabase { get; private set; }
     public static EquipmentDatabase EquipmentDatabase { get; private set; }
+    public static GiftDatabase GiftDatabase { get; private set; }
+    public static GuardDatabase GuardDatabase { get; private set; }
+    public static PVEDataBase PVEDataBase { get; private set; }
 
     static DatabaseManager()
     {
@@ -95,6 +98,9 @@ public static class DatabaseManager
         LanguageDatabase = new LanguageDatabase();
         RechargeDatabase = new RechargeDatabase();
         EquipmentDatabase = new EquipmentDatabase();
+        GiftDatabase = new GiftDatabase();
+        GuardDatabase = new GuardDatabase();
+        PVEDataBase = new PVEDataBase();
     }
 
     public static void StartUpdateServerTime()

@@ -54,4 +54,64 @@ public class EquipmentDatabase
     {
         return "ItemBg_" + quality;
     }
+
+    /// <summary>The frame sprite of the piece's quality.</summary>
+    public string GetItemBgSpr(EquipmentConfig config)
+    {
+        return GetItemBgSpr((eItemQuality)config.color);
+    }
+
+    public PropertyConfig GetPropertyConfig(int id)
+    {
+        return ConfigManager.Instance.GetConfig<PropertyConfig>(id);
+    }
+
+    /// <summary>The resource's sprite name (ArtsConfig of its icon), or "" when the art has no row.</summary>
+    public string GetPropertyIcon(PropertyConfig config)
+    {
+        ArtsConfig arts = ConfigManager.Instance.GetConfig<ArtsConfig>(config.icon);
+        return arts == null ? "" : arts.pathWithName;
+    }
+
+    /// <summary>A resource's frame sprite: the white one.</summary>
+    public string GetPropertyBgSpr(PropertyConfig config)
+    {
+        return GetItemBgSpr(eItemQuality.White);
+    }
+
+    public EquipmentNewConfig GetNewEquipmentConfig(int id)
+    {
+        return ConfigManager.Instance.GetConfig<EquipmentNewConfig>(id);
+    }
+
+    /// <summary>The new piece's sprite name (ArtsConfig of its icon), or "" when the art has no row.</summary>
+    public string GetNewEquipIcon(EquipmentNewConfig config)
+    {
+        ArtsConfig arts = ConfigManager.Instance.GetConfig<ArtsConfig>(config.icon);
+        return arts == null ? "" : arts.pathWithName;
+    }
+
+    /// <summary>The frame sprite of the new piece's quality.</summary>
+    public string GetNewItemBgSpr(EquipmentNewConfig config)
+    {
+        return GetItemBgSpr((eItemQuality)config.color);
+    }
+
+    public MaterialConfig GetMaterialConfig(int id)
+    {
+        return ConfigManager.Instance.GetConfig<MaterialConfig>(id);
+    }
+
+    /// <summary>The material's sprite name (ArtsConfig of its icon), or "" when the art has no row.</summary>
+    public string GetMaterialIcon(MaterialConfig config)
+    {
+        ArtsConfig arts = ConfigManager.Instance.GetConfig<ArtsConfig>(config.icon);
+        return arts == null ? "" : arts.pathWithName;
+    }
+
+    /// <summary>The frame sprite of the material's quality.</summary>
+    public string GetMaterialBgSpr(MaterialConfig config)
+    {
+        return GetItemBgSpr((eItemQuality)config.color);
+    }
 }

@@ -560,4 +560,47 @@ public class GiftDatabase
 
         uigrid.Reposition();
     }
+
+    /// <summary>The ids of the sold-once (Text) packs the player has bought, as the gift reply sent them.</summary>
+    public List<int> buyGiftList = new List<int>();
+
+    /// <summary>The packs shown so far, by id, with the view that showed them.</summary>
+    Dictionary<int, string> showGiftInfos = new Dictionary<int, string>();
+
+    /// <summary>Notes that viewName showed the pack, so the login gifts don't show it again.</summary>
+    public void AddShowGiftInfo(int id, string viewName)
+    {
+        showGiftInfos[id] = viewName;
+    }
+
+    public bool HasPurchaseNewsGift(int id)
+    {
+        return buyGiftList.Contains(id);
+    }
+
+    /// <summary>The name key of the skin that the pack of that order sells, or "" when it sells none.</summary>
+    public string GetSkinGiftName(int order)
+    {
+        foreach (SkinConfig skin in ConfigManager.Instance.GetConfigs<SkinConfig>().Values)
+        {
+            if (skin.giftOrder == order)
+            {
+                return skin.name.ToString();
+            }
+        }
+        return string.Empty;
+    }
+
+    /// <summary>Shows the first of the player's packs on offer that no view has shown yet (SetNowShowGift, 6070).</summary>
+    public void SetLoginGift()
+    {
+        for (int i = 0; i < giftcfglist.Count; i++)
+        {
+            if (giftcfglist[i] != null && !showGiftInfos.ContainsKey(giftcfglist[i].id))
+            {
+                SetNowShowGift(giftcfglist[i].id, timelist[i]);
+                return;
+            }
+        }
+    }
 }

@@ -100,4 +100,16 @@ public class ItemDatabase
         ItemConfig cfg = ConfigManager.Instance.GetConfig<ItemConfig>(id);
         return cfg != null && cfg.rank > 0 ? "ItemFront_" + cfg.rank : string.Empty;
     }
+
+    /// <summary>The item's row, or null for an id of no item.</summary>
+    public ItemConfig GetItemCfg(int id)
+    {
+        return ConfigManager.Instance.GetConfig<ItemConfig>(id);
+    }
+
+    /// <summary>The frame sprite of the item's quality.</summary>
+    public string GetItemBgSpr(int id)
+    {
+        return DatabaseManager.EquipmentDatabase.GetItemBgSpr((eItemQuality)GetItemCfg(id).quality);
+    }
 }

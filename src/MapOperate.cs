@@ -205,8 +205,8 @@ public class MapOperate
                 case eAlliBuildType.SuperIronOre:
                 case eAlliBuildType.SuperQuarry:
                 case eAlliBuildType.SuperSawmill:
-                    // An own-alliance super mine or warehouse adds nothing here, so its menu holds
-                    // only Cancel and ShipFly.
+                    // An own-alliance super mine adds nothing here, so its menu holds only Cancel
+                    // and ShipFly.
                     if (alliance.allianceId == player.allianceId)
                     {
                     }
@@ -218,6 +218,7 @@ public class MapOperate
                 case eAlliBuildType.Warehouse:
                     if (alliance.allianceId == player.allianceId)
                     {
+                        ops.Add(eMapOperate.Warehouse);
                     }
                     else
                     {

@@ -60,4 +60,6 @@ public enum Opcode : short
     S2C_ALLIANCE_DEPOT_RES = MessageCode.AskAllianceDepotReq,
     S2C_QUEST_LIST_RES = MessageCode.QUEST_LIST,
     S2C_QUEST_DRAW_RES = MessageCode.QUEST_DRAW,
+    S2C_RECHARGE_GIFT_INFO_RES = MessageCode.UserRechargeGiftInfo,
+    S2C_ACTIVITY_MAIN_SHOW_RES = MessageCode.ActivityMainShowReq,
 }

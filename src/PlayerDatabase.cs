@@ -133,4 +133,10 @@ public class PlayerDatabase
     {
         return DatabaseManager.MapDatabase.IsHasTransterDoor;
     }
+
+    /// <summary>The skin's row, or null.</summary>
+    public SkinConfig GetSkinConfigById(int id)
+    {
+        return ConfigManager.Instance.GetConfig<SkinConfig>(id);
+    }
 }

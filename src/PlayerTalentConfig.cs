@@ -6,6 +6,9 @@ using System.Collections.Generic;
 public class PlayerTalentConfig : Config
 {
     public int id;
+    public int name;
+    /// <summary>Sent with ThaneTalent_Open when a battle-queue row opens the talent screen.</summary>
+    public int unlock;
     /// <summary>The effect's values, e.g. [0.1] for 10% faster building.</summary>
     public List<float> parameter;
 

@@ -22,4 +22,10 @@ public class TalentDatabase
     {
         return ConfigManager.Instance.GetConfig<PlayerTalentConfig>(talentId).parameter[index];
     }
+
+    /// <summary>The PlayerTalentConfig row of that talent, or null.</summary>
+    public PlayerTalentConfig GetTalentConfig(int talentId)
+    {
+        return ConfigManager.Instance.GetConfig<PlayerTalentConfig>(talentId);
+    }
 }

@@ -30,4 +30,10 @@ public class TechnologyDatabase
         NewTechInfo info;
         return mTechs.TryGetValue(techId, out info) && info.level > 0;
     }
+
+    /// <summary>The TechnologyConfig row of that tech, or null.</summary>
+    public TechnologyConfig GetTechCfg(int techId)
+    {
+        return ConfigManager.Instance.GetConfig<TechnologyConfig>(techId);
+    }
 }

@@ -165,4 +165,18 @@ public class UIManager : INotifier
     {
         Message.instance.Send(MsgCMD.CostResTip, title, content, cost, callBack);
     }
+
+    /// <summary>
+    /// Opens a screen written in Lua: its layout View/&lt;name&gt; under layer, handed with args to
+    /// the Enable of the global Lua table &lt;name&gt;; isFull is the Lua screen's own to keep.
+    /// </summary>
+    public void ShowLuaView(string name, UILayer layer, bool isFull, params object[] args)
+    {
+        GameObject go = PoolManager.Instance.GetAtPool("View", name, mRoot.Find(layer.ToString()));
+        object[] enableArgs = new object[args.Length + 2];
+        enableArgs[0] = go;
+        enableArgs[1] = isFull;
+        args.CopyTo(enableArgs, 2);
+        LuaManager.instance.luaEnv.Global.Get<XLua.LuaTable>(name).Get<XLua.LuaFunction>("Enable").Call(enableArgs);
+    }
 }

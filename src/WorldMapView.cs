@@ -6,7 +6,7 @@ using UnityEngine;
 /// tile under the pointer.
 /// </summary>
 [UI(Layer = UILayer.Scene)]
-public class WorldMapView : View
+public class WorldMapView : View, IMessage
 {
     /// <summary>Tiles along each side of the map.</summary>
     public const int MapSize = 1200;
@@ -18,6 +18,7 @@ public class WorldMapView : View
 
     private Camera mCamera;
     private Transform mTouchCollider;
+    private SceneController mSceneController;
 
     /// <summary>The tile of the last click on the map.</summary>
     public static MapData clickMapData;
@@ -41,7 +42,7 @@ public class WorldMapView : View
 
         float right, top;
         HexUtils.GridToWorld(MapSize - 1, MapSize - 1, out right, out top);
-        SceneController sceneController = gameObject.AddComponent<SceneController>();
+        SceneController sceneController = mSceneController = gameObject.AddComponent<SceneController>();
         sceneController.SetCamera(mCamera, mTouchCollider, OnMouseEvent, 10f, 40f, 1 << MapLayer, RayDistance, new Vector4(0f, top, right, 0f));
 
         Player player = DatabaseManager.PlayerDatabase.Player;
@@ -49,6 +50,25 @@ public class WorldMapView : View
         HexUtils.GridToWorld(player.posX, player.posY, out city.x, out city.z);
         sceneController.Point = city;
         sceneController.SetCameraPosition(false);
+    }
+
+    protected override void Enable(params object[] data)
+    {
+        Message.instance.Add(MsgCMD.MapJumpPos, this);
+    }
+
+    protected override void Dormancy()
+    {
+        Message.instance.Remove(MsgCMD.MapJumpPos, this);
+    }
+
+    /// <summary>MsgCMD.MapJumpPos (x, y): the camera goes over that tile.</summary>
+    public void RecvMsg(int cmd, params object[] data)
+    {
+        Vector3 point = Vector3.zero;
+        HexUtils.GridToWorld((int)data[0], (int)data[1], out point.x, out point.z);
+        mSceneController.Point = point;
+        mSceneController.SetCameraPosition(false);
     }
 
     void OnMouseEvent(SceneControllerBase.MouseEvent type, bool isUI, bool isInertia)

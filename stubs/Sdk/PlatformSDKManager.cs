@@ -10,4 +10,11 @@ public class PlatformSDKManager
     public void StartContinuePurchaseFlow()
     {
     }
+
+    /// <summary>Asks the store to sell productId; nothing is ever paid here, so the answer is false.</summary>
+    public bool StartPurchaseFlow(string productId)
+    {
+        UnityEngine.Debug.Log("Store: " + productId + " not paid");
+        return false;
+    }
 }

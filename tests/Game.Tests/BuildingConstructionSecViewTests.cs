@@ -15,7 +15,7 @@ public class BuildingConstructionSecViewTests : IDisposable
     private NetworkStream mServer;
 
     /// <summary>
-    /// A player with a castle (5), training ground (5) and hospital (4), 5000 gold, 120000 wood,
+    /// A player with a castle (10), training ground (5) and hospital (4), 5000 gold, 120000 wood,
     /// 80000 stone, 30000 iron, 1000 diamonds, five of item 1030002, six free farmers, and slot 7
     /// chosen to build on.
     /// </summary>
@@ -45,7 +45,7 @@ public class BuildingConstructionSecViewTests : IDisposable
         });
         DatabaseManager.BuildingDatabase.SetBuildings(new List<CityArea>
         {
-            new CityArea { areaid = 1, type = 101, level = 5 }, new CityArea { areaid = 2, type = 102, level = 5 },
+            new CityArea { areaid = 1, type = 101, level = 10 }, new CityArea { areaid = 2, type = 102, level = 5 },
             new CityArea { areaid = 3, type = 105, level = 4 }
         });
         DatabaseManager.ItemDatabase.InitPropItems(new List<Item> { new Item { item_id = 1030002, item_num = 5 } });
@@ -136,17 +136,17 @@ public class BuildingConstructionSecViewTests : IDisposable
         Assert.Equal("Btn_blue", Sprite(view, "Bottom/Btn_LevelUp"));
         Assert.Equal("Btn_green", Sprite(view, "Bottom/Btn_LevelUpQuick"));
 
-        // Training ground II: the castle is short of level 8, gold and the war horn are lacking.
+        // Training ground II: the castle is short of level 12, gold and the war horn are lacking.
         view = Open(12201);
         Assert.Equal(new[]
         {
             "[FF0000]8,000[-] ico_wrong go", "10,000 ico_right", "[FF0000]1[-] ico_wrong go", "3 ico_right",
-            "[FF0000]Castle Lv.8[-] ico_wrong go", "Training Ground Lv.3 ico_right", "500 "
+            "[FF0000]Castle Lv.12[-] ico_wrong go", "Training Ground Lv.3 ico_right", "500 "
         }, Rows(view));
         Assert.Equal("Btn_gray", Sprite(view, "Bottom/Btn_LevelUp"));
         Assert.Equal("Btn_gray", Sprite(view, "Bottom/Btn_LevelUpQuick"));
         Tap(view, "Bottom/Btn_LevelUp");
-        Assert.Equal("Needs level 8 Castle", Text(mRoot, "TipAndWraning/AlertView/Lab_Content"));
+        Assert.Equal("Needs level 12 Castle", Text(mRoot, "TipAndWraning/AlertView/Lab_Content"));
         Assert.True(UIManager.Instance.IsShowView("BuildingConstructionSecView"));
     }
 

@@ -1,0 +1,7 @@
+/// <summary>
+/// How a gift pack is sold (GiftConfig.buyType): Text packs are sold once.
+/// </summary>
+public enum eGiftBuyType
+{
+    Text = 1
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Kinds of item (ItemConfig.type): Fragment is a hero fragment.
+/// </summary>
+public enum eItemType
+{
+    Fragment = 4
+}

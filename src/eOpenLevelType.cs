@@ -1,0 +1,7 @@
+/// <summary>
+/// The GM activities the server opens (ActivityDatabase.GMActivityInfoIsOpen).
+/// </summary>
+public enum eOpenLevelType
+{
+    TreasureHouse = 1
+}

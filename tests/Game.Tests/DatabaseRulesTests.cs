@@ -1,0 +1,42 @@
+using System.Collections.Generic;
+using Dragon;
+using Xunit;
+
+[Collection("Engine")]
+public class DatabaseRulesTests
+{
+    public DatabaseRulesTests()
+    {
+        DatabaseManager.Clear();
+    }
+
+    [Fact]
+    public void ArrowLimitIsTheArsenalsOnceOneStands()
+    {
+        GuardDatabase guard = DatabaseManager.GuardDatabase;
+        guard.SetArrow(new BoltStatus { current = 1200, limit = 1200 });
+        Assert.True(guard.isFullArrow);
+
+        DatabaseManager.BuildingDatabase.SetBuildings(new List<CityArea> { new CityArea { areaid = 6, type = 108, level = 2 } });
+
+        Assert.Equal(1500, guard.ArrowLimit);
+        Assert.False(guard.isFullArrow);
+        Assert.Equal(300, guard.lackArrow);
+    }
+
+    [Fact]
+    public void CurrentGateIsTheEntryAtTheOpenIndex()
+    {
+        PVEDataBase pve = DatabaseManager.PVEDataBase;
+        MsgDarkDoorList first = new MsgDarkDoorList();
+        MsgDarkDoorList second = new MsgDarkDoorList();
+        pve.SetPVEInfo(1, first);
+        pve.SetPVEInfo(2, second);
+
+        Assert.Same(first, pve.GetCurrGate());
+        pve.CurrGateIndex = 2;
+        Assert.Same(second, pve.GetCurrGate());
+        pve.CurrGateIndex = 3;
+        Assert.Null(pve.GetCurrGate());
+    }
+}
