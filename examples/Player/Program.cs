@@ -13,7 +13,7 @@ public static class Program
     {
         GameObject main = new GameObject("GameMain");
         main.AddComponent<GameMain>();
-        Engine.Frame();
+        Frame();
         Transform uiRoot = main.transform.Find("UIRoot");
         Vector2[] fingers = new Vector2[0];
         string line;
@@ -27,7 +27,7 @@ public static class Program
                     case "frames":
                         for (int i = int.Parse(words[1]); i > 0; i--)
                         {
-                            Engine.Frame();
+                            Frame();
                         }
                         break;
                     case "open":
@@ -93,8 +93,15 @@ public static class Program
                 // As the engine does with a script's exception: log it and go on.
                 Debug.LogError(e);
             }
-            Engine.Frame();
+            Frame();
         }
+    }
+
+    /// <summary>One frame, taking its time as the engine does, so the server's replies come in meanwhile.</summary>
+    static void Frame()
+    {
+        Engine.Frame();
+        System.Threading.Thread.Sleep(33);
     }
 
     /// <summary>path starts with the screen's name, e.g. DialogView/Center/Btn_Ok.</summary>
