@@ -1588,4 +1588,22 @@ public class ClientReceiver
             DatabaseManager.ActivityDatabase.openGMActivitys = proto.activitys;
         }
     }
+
+    /// <summary>The lord's activated talents, asked for at login and after a talent item is used.</summary>
+    [Packet((short)Opcode.S2C_TALENTS_RES)]
+    public void ReciveTalents(short messageId, byte[] data)
+    {
+        TalentsRes proto = UnitySocket.Deserialize<TalentsRes>(data);
+        if (proto != null)
+        {
+            if (proto.result.no == 0)
+            {
+                DatabaseManager.TalentDatabase.SetTalents(proto.status);
+            }
+            else
+            {
+                ErrorCode(proto.result.no);
+            }
+        }
+    }
 }

@@ -37,7 +37,7 @@ public class DecomposeEquipItem
         equipID = data.id;
         gameObject.name = data.id.ToString();
         mSprIcon.spriteName = DatabaseManager.EquipmentDatabase.GetIcon(config);
-        mSprQuality.spriteName = DatabaseManager.EquipmentDatabase.GetItemBgSpr((eItemQuality)(byte)config.color);
+        mSprQuality.spriteName = DatabaseManager.EquipmentDatabase.GetItemBgSpr(config);
         mLabName.text = LanguageManager.Instance.GetLanguage(config.name.ToString());
         mLabWear.text = LanguageManager.Instance.GetLanguage("Equipped");
         mLabWear.gameObject.SetActive(data.iswear == 1);

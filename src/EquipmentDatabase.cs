@@ -42,11 +42,9 @@ public class EquipmentDatabase
         return ConfigManager.Instance.GetConfig<EquipmentConfig>(id);
     }
 
-    /// <summary>The piece's sprite name (ArtsConfig of its icon), or "" when the art has no row.</summary>
     public string GetIcon(EquipmentConfig config)
     {
-        ArtsConfig arts = ConfigManager.Instance.GetConfig<ArtsConfig>(config.icon);
-        return arts == null ? "" : arts.pathWithName;
+        return GetArtName(config.icon);
     }
 
     /// <summary>The frame sprite of a quality, e.g. "ItemBg_Blue".</summary>
@@ -66,11 +64,9 @@ public class EquipmentDatabase
         return ConfigManager.Instance.GetConfig<PropertyConfig>(id);
     }
 
-    /// <summary>The resource's sprite name (ArtsConfig of its icon), or "" when the art has no row.</summary>
     public string GetPropertyIcon(PropertyConfig config)
     {
-        ArtsConfig arts = ConfigManager.Instance.GetConfig<ArtsConfig>(config.icon);
-        return arts == null ? "" : arts.pathWithName;
+        return GetArtName(config.icon);
     }
 
     /// <summary>A resource's frame sprite: the white one.</summary>
@@ -84,11 +80,9 @@ public class EquipmentDatabase
         return ConfigManager.Instance.GetConfig<EquipmentNewConfig>(id);
     }
 
-    /// <summary>The new piece's sprite name (ArtsConfig of its icon), or "" when the art has no row.</summary>
     public string GetNewEquipIcon(EquipmentNewConfig config)
     {
-        ArtsConfig arts = ConfigManager.Instance.GetConfig<ArtsConfig>(config.icon);
-        return arts == null ? "" : arts.pathWithName;
+        return GetArtName(config.icon);
     }
 
     /// <summary>The frame sprite of the new piece's quality.</summary>
@@ -102,16 +96,21 @@ public class EquipmentDatabase
         return ConfigManager.Instance.GetConfig<MaterialConfig>(id);
     }
 
-    /// <summary>The material's sprite name (ArtsConfig of its icon), or "" when the art has no row.</summary>
     public string GetMaterialIcon(MaterialConfig config)
     {
-        ArtsConfig arts = ConfigManager.Instance.GetConfig<ArtsConfig>(config.icon);
-        return arts == null ? "" : arts.pathWithName;
+        return GetArtName(config.icon);
     }
 
     /// <summary>The frame sprite of the material's quality.</summary>
     public string GetMaterialBgSpr(MaterialConfig config)
     {
         return GetItemBgSpr((eItemQuality)config.color);
+    }
+
+    /// <summary>The sprite name of an ArtsConfig id, or "" when the art has no row.</summary>
+    private string GetArtName(int icon)
+    {
+        ArtsConfig arts = ConfigManager.Instance.GetConfig<ArtsConfig>(icon);
+        return arts == null ? "" : arts.pathWithName;
     }
 }

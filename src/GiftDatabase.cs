@@ -564,13 +564,13 @@ public class GiftDatabase
     /// <summary>The ids of the sold-once (Text) packs the player has bought, as the gift reply sent them.</summary>
     public List<int> buyGiftList = new List<int>();
 
-    /// <summary>The packs shown so far, by id, with the view that showed them.</summary>
-    Dictionary<int, string> showGiftInfos = new Dictionary<int, string>();
+    /// <summary>The ids of the packs shown so far.</summary>
+    HashSet<int> showGiftIds = new HashSet<int>();
 
     /// <summary>Notes that viewName showed the pack, so the login gifts don't show it again.</summary>
     public void AddShowGiftInfo(int id, string viewName)
     {
-        showGiftInfos[id] = viewName;
+        showGiftIds.Add(id);
     }
 
     public bool HasPurchaseNewsGift(int id)
@@ -596,7 +596,7 @@ public class GiftDatabase
     {
         for (int i = 0; i < giftcfglist.Count; i++)
         {
-            if (giftcfglist[i] != null && !showGiftInfos.ContainsKey(giftcfglist[i].id))
+            if (giftcfglist[i] != null && !showGiftIds.Contains(giftcfglist[i].id))
             {
                 SetNowShowGift(giftcfglist[i].id, timelist[i]);
                 return;

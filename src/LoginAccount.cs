@@ -43,6 +43,5 @@ public class LoginAccount
     {
         PlayerPrefs.DeleteKey(ACCOUNT);
         PlayerPrefs.DeleteKey(PASSWORD);
-        PlayerPrefs.Save();
     }
 }

@@ -62,4 +62,5 @@ public enum Opcode : short
     S2C_QUEST_DRAW_RES = MessageCode.QUEST_DRAW,
     S2C_RECHARGE_GIFT_INFO_RES = MessageCode.UserRechargeGiftInfo,
     S2C_ACTIVITY_MAIN_SHOW_RES = MessageCode.ActivityMainShowReq,
+    S2C_TALENTS_RES = MessageCode.REQUEST_TALENTS,
 }

@@ -13,21 +13,7 @@ public class PoolManager
     /// <summary>An active copy of folder/name (named name) under parent: one given back, or a new one.</summary>
     public GameObject GetAtPool(string folder, string name, Transform parent = null)
     {
-        GameObject go;
-        List<GameObject> pool;
-        if (mPools.TryGetValue(name, out pool) && pool.Count > 0)
-        {
-            go = pool[pool.Count - 1];
-            pool.RemoveAt(pool.Count - 1);
-        }
-        else
-        {
-            go = Object.Instantiate(ResourceManager.instance.GetResource<GameObject>(folder, name));
-            go.name = name;
-        }
-        go.transform.SetParent(parent, false);
-        go.SetActive(true);
-        return go;
+        return GetGameObject(ResourceManager.instance.GetResource<GameObject>(folder, name), parent);
     }
 
     /// <summary>Hides go and keeps it for the next GetAtPool of that name.</summary>

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Dragon;
 
 /// <summary>
 /// The lord's talents the server has activated, by talent id.
@@ -7,9 +8,14 @@ public class TalentDatabase
 {
     private HashSet<int> mActive = new HashSet<int>();
 
-    public void SetActive(int talentId)
+    /// <summary>Takes the talents the server sent in place of the ones held.</summary>
+    public void SetTalents(List<TalentStatus> talents)
     {
-        mActive.Add(talentId);
+        mActive.Clear();
+        foreach (TalentStatus talent in talents)
+        {
+            mActive.Add(talent.id);
+        }
     }
 
     public bool IsTalentActive(int talentId)

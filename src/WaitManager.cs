@@ -1,22 +1,13 @@
-using System.Collections.Generic;
-
 /// <summary>
-/// The requests whose replies the player is waiting for, by command id.
+/// The waits for the replies of requests sent with Packet.isWait set. Nothing here sets it, so
+/// no wait is ever open to end.
 /// </summary>
 public class WaitManager
 {
     public static WaitManager instance = new WaitManager();
 
-    private HashSet<int> mWaiting = new HashSet<int>();
-
-    public void Add(int cmd)
-    {
-        mWaiting.Add(cmd);
-    }
-
-    /// <summary>The reply (or the failure) of cmd has come.</summary>
+    /// <summary>The reply (or the failure) of cmd has come: its wait ends.</summary>
     public void Remove(int cmd)
     {
-        mWaiting.Remove(cmd);
     }
 }

@@ -1,10 +1,21 @@
 namespace Dragon
 {
+    /// <summary>
+    /// A talent the lord has activated.
+    /// </summary>
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"TalentStatus")]
     public class TalentStatus : global::ProtoBuf.IExtensible
     {
         public TalentStatus() {}
 
+        private int _id = default(int);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int id
+        {
+            get { return _id; }
+            set { _id = value; }
+        }
         private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
             { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -16,7 +16,6 @@ public class UIGrid : UIWidgetContainer
     public float cellHeight = 200f;
     /// <summary>Cells in a line before the next begins; 0 keeps them all in one line.</summary>
     public int maxPerLine;
-    public bool hideInactive = true;
     /// <summary>Set to lay the children out at the next Update.</summary>
     public bool repositionNow;
     public Comparison<Transform> onCustomSort;
@@ -34,14 +33,14 @@ public class UIGrid : UIWidgetContainer
         }
     }
 
-    /// <summary>The children that take a cell (active ones only, if hideInactive), in onCustomSort's order.</summary>
+    /// <summary>The active children, which take a cell, in onCustomSort's order.</summary>
     public List<Transform> GetChildList()
     {
         List<Transform> list = new List<Transform>();
         for (int i = 0; i < transform.childCount; i++)
         {
             Transform t = transform.GetChild(i);
-            if (!hideInactive || t.gameObject.activeSelf)
+            if (t.gameObject.activeSelf)
             {
                 list.Add(t);
             }

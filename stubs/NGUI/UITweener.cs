@@ -12,12 +12,6 @@ public abstract class UITweener : MonoBehaviour
     float mFactor;
     bool mForward = true;
 
-    /// <summary>How far the tween has run, from 0 to 1.</summary>
-    public float tweenFactor
-    {
-        get { return mFactor; }
-    }
-
     /// <summary>Runs the tween one frame further its way; at the end it sets the end value, disables itself and runs onFinished.</summary>
     void Update()
     {

@@ -18,17 +18,12 @@ namespace UnityEngine
             {
                 if (clip != null && !mStates.ContainsKey(clip.name))
                 {
-                    AddClip(clip, clip.name);
+                    mStates[clip.name] = new AnimationState { clip = clip, name = clip.name };
                 }
                 AnimationState state;
                 mStates.TryGetValue(name, out state);
                 return state;
             }
-        }
-
-        public void AddClip(AnimationClip clip, string newName)
-        {
-            mStates[newName] = new AnimationState { clip = clip, name = newName };
         }
 
         /// <summary>Plays the clip of that name from its state's time; false when there is none.</summary>

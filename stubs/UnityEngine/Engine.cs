@@ -22,7 +22,6 @@ namespace UnityEngine
             Time.deltaTime = deltaTime;
             Time.time += deltaTime;
             Time.realtimeSinceStartup += deltaTime;
-            Time.frameCount++;
             Input.NextFrame();
 
             List<MonoBehaviour> scripts = new List<MonoBehaviour>();
@@ -88,7 +87,6 @@ namespace UnityEngine
             Time.deltaTime = 0f;
             Time.time = 0f;
             Time.realtimeSinceStartup = 0f;
-            Time.frameCount = 0;
             Input.Reset();
             PlayerPrefs.DeleteAll();
         }

@@ -5,8 +5,6 @@ namespace UnityEngine
     {
         public const float Deg2Rad = (float)(System.Math.PI / 180.0);
 
-        public const float Rad2Deg = (float)(180.0 / System.Math.PI);
-
         public static float Abs(float f)
         {
             return System.Math.Abs(f);

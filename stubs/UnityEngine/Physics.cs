@@ -24,7 +24,7 @@ namespace UnityEngine
                         {
                             best = d;
                             found = true;
-                            hitInfo = new RaycastHit { point = ray.GetPoint(d), distance = d, collider = box };
+                            hitInfo = new RaycastHit { point = ray.GetPoint(d), collider = box };
                         }
                     }
                 }

@@ -17,26 +17,6 @@ namespace UnityEngine
             sValues[key] = value;
         }
 
-        public static int GetInt(string key, int defaultValue = 0)
-        {
-            return sValues.TryGetValue(key, out object v) && v is int i ? i : defaultValue;
-        }
-
-        public static void SetInt(string key, int value)
-        {
-            sValues[key] = value;
-        }
-
-        public static float GetFloat(string key, float defaultValue = 0f)
-        {
-            return sValues.TryGetValue(key, out object v) && v is float f ? f : defaultValue;
-        }
-
-        public static void SetFloat(string key, float value)
-        {
-            sValues[key] = value;
-        }
-
         public static bool HasKey(string key)
         {
             return sValues.ContainsKey(key);
@@ -50,11 +30,6 @@ namespace UnityEngine
         public static void DeleteAll()
         {
             sValues.Clear();
-        }
-
-        /// <summary>Nothing to write: the values live in memory.</summary>
-        public static void Save()
-        {
         }
     }
 }

@@ -8,7 +8,5 @@ namespace UnityEngine
         public static float time { get; internal set; }
 
         public static float realtimeSinceStartup { get; internal set; }
-
-        public static int frameCount { get; internal set; }
     }
 }

@@ -1,5 +1,4 @@
 // Stands in for XLua's LuaEnv: a Lua 5.4 state (KeraLua) with the standard libraries and the CS table of C# types.
-using System;
 using System.Text;
 using KeraLua;
 
@@ -9,7 +8,7 @@ namespace XLua
     /// CS.&lt;Namespace&gt;.&lt;Type&gt; is the type's class table, made on first use by the type's
     /// generated wrap or by reflection (see ObjectTranslator); print writes to the console.
     /// </summary>
-    public class LuaEnv : IDisposable
+    public class LuaEnv
     {
         readonly Lua mLua;
         readonly ObjectTranslator mTranslator;
@@ -39,12 +38,6 @@ namespace XLua
                 throw new LuaException(message);
             }
             return mTranslator.Call(mLua.Handle, oldTop, 0);
-        }
-
-        public void Dispose()
-        {
-            ObjectTranslatorPool.Instance.Remove(mLua.Handle);
-            mLua.Close();
         }
     }
 }

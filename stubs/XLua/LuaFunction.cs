@@ -4,7 +4,7 @@ using KeraLua;
 
 namespace XLua
 {
-    public class LuaFunction : IDisposable
+    public class LuaFunction
     {
         readonly ObjectTranslator mTranslator;
         internal int mRef;
@@ -33,11 +33,6 @@ namespace XLua
         {
             object[] results = Call(args);
             return returnType == typeof(void) ? null : ObjectTranslator.ChangeType(results.Length > 0 ? results[0] : null, returnType);
-        }
-
-        public void Dispose()
-        {
-            Lua.FromIntPtr(mTranslator.mL).Unref(LuaRegistry.Index, mRef);
         }
     }
 }

@@ -24,10 +24,5 @@ namespace XLua
         {
             mTranslators[L] = translator;
         }
-
-        internal void Remove(IntPtr L)
-        {
-            mTranslators.Remove(L);
-        }
     }
 }

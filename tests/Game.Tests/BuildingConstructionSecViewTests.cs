@@ -5,6 +5,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.Threading;
 using Dragon;
+using ProtoBuf;
 using UnityEngine;
 using Xunit;
 
@@ -99,6 +100,18 @@ public class BuildingConstructionSecViewTests : IDisposable
         return ((short)(header[8] << 8 | header[9]), body);
     }
 
+    /// <summary>Sends the server's message and runs the client's frame loop until done holds.</summary>
+    private void Receive(Opcode opcode, IExtensible message, Func<bool> done)
+    {
+        byte[] frame = new Packet(Client.VERSION, 0, (short)opcode, message).GetBuffer();
+        mServer.Write(frame, 0, frame.Length);
+        for (int i = 0; i < 200 && !done(); i++)
+        {
+            Thread.Sleep(10);
+            Client.Instance.Update();
+        }
+    }
+
     [Fact]
     public void FarmerSelectionStaysWithinTheMinimumAndTheFreeFarmersAndDropsToZeroWithNone()
     {
@@ -165,13 +178,7 @@ public class BuildingConstructionSecViewTests : IDisposable
         Assert.False(UIManager.Instance.IsShowView("BuildingConstructionSecView"));
 
         BuildingRes reply = new BuildingRes { result = new Result(), add = new ResourceData(), cost = new ResourceData(), level = 1, free = new FreeFarmerInfo { num = 2 }, area = new CityArea { areaid = 7, type = 118 } };
-        byte[] frame = new Packet(Client.VERSION, 0, (short)Opcode.S2C_BUILDING_REQUEST, reply).GetBuffer();
-        mServer.Write(frame, 0, frame.Length);
-        for (int i = 0; i < 200 && DatabaseManager.FarmerDatabase.freeFarmerNum != 2; i++)
-        {
-            Thread.Sleep(10);
-            Client.Instance.Update();
-        }
+        Receive(Opcode.S2C_BUILDING_REQUEST, reply, () => DatabaseManager.FarmerDatabase.freeFarmerNum == 2);
         view = Open(11801);
         Assert.Equal("Buildings:1/2", Text(view, "Bottom/Spr_ConstructionCount/Lab_ConstructionCount"));
         Assert.Equal("2/10", Text(view, "Bottom/Spr_FarmerBar/Slider_Bar/Lab_Num"));
@@ -182,8 +189,9 @@ public class BuildingConstructionSecViewTests : IDisposable
     {
         // Talents 0.05 + 0.1 and the worn piece's 0.05: 1800 s less 20% is 1440 s, 24 diamonds;
         // 20000 wood 20 and 10000 stone 10; two items at 50: 100.
-        DatabaseManager.TalentDatabase.SetActive(1080017);
-        DatabaseManager.TalentDatabase.SetActive(1080005);
+        TalentsRes talents = new TalentsRes { result = new Result() };
+        talents.status.AddRange(new[] { new TalentStatus { id = 1080017 }, new TalentStatus { id = 1080005 } });
+        Receive(Opcode.S2C_TALENTS_RES, talents, () => DatabaseManager.TalentDatabase.IsTalentActive(1080005));
         EquipmentListRes equipment = new EquipmentListRes();
         equipment.equipments.Add(new PBEquipment { id = 1001, iswear = 1 });
         DatabaseManager.EquipmentDatabase.SetEquipmentList(equipment);
