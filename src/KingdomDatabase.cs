@@ -12,19 +12,13 @@ public class KingdomDatabase
 
     public Dictionary<int, int> kingdomTaxDict = new Dictionary<int, int>();
 
-    /// <summary>
-    /// Replaces the tax rates; with isRefresh the kingdom views are told.
-    /// </summary>
+    /// <summary>Replaces the tax rates.</summary>
     public void SetKingdomTaxInfo(List<CommonMapIntInt> taxList, bool isRefresh)
     {
         kingdomTaxDict.Clear();
         foreach (CommonMapIntInt tax in taxList)
         {
             kingdomTaxDict[tax.key] = tax.value;
-        }
-        if (isRefresh)
-        {
-            Message.instance.Send(MsgCMD.KingdomTaxRefresh);
         }
     }
 

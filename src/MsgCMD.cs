@@ -18,5 +18,4 @@ public class MsgCMD
     public const int RefreshMapInfo = 7154;
     public const int DeleteMapMonster = 7159;
     public const int AlliWarehouseInfo = 8118;
-    public const int KingdomTaxRefresh = 8204;
 }

@@ -8,14 +8,8 @@ public class ShopItemDataBase
 {
     public static Dictionary<eProperty, int> NumList = new Dictionary<eProperty, int>();
 
-    /// <summary>
-    /// Whether the reply is to open the fast shop's view.
-    /// </summary>
-    private bool mIsOpenView;
-
     public void SendFastShopRequest(bool isOpenView)
     {
-        mIsOpenView = isOpenView;
         Client.Instance.ClientSender.FastShop();
     }
 

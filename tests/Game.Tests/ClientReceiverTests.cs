@@ -337,6 +337,27 @@ public class ClientReceiverTests : IDisposable, IMessage, ICommand
     }
 
     [Fact]
+    public void PassportReplyLogsInToTheGameOrRegistersAndStatusReplyKeepsTheStatuses()
+    {
+        short id;
+        Receive(Opcode.S2C_PASSPORT_LOGIN_RES, new AccountLoginResponse { status = 0, openid = B("visitor-10001") });
+        Assert.Equal("visitor-10001", UnitySocket.Deserialize<LoginRequest>(ReadFrame(mServer.GetStream(), out id)).openid);
+        Assert.Equal(MessageCode.LOGIN_INFO, id);
+        Receive(Opcode.S2C_PASSPORT_LOGIN_RES, new AccountLoginResponse { status = 2100101 });
+        Assert.True(UnitySocket.Deserialize<AccountLoginRequest>(ReadFrame(mServer.GetStream(), out id)).register);
+        Assert.Equal(MessageCode.LOGIN_ACCOUNT, id);
+        // Any other status is only logged.
+        Receive(Opcode.S2C_PASSPORT_LOGIN_RES, new AccountLoginResponse { status = 2100102 });
+        Assert.Empty(Requests());
+        Assert.Null(Alert());
+
+        Receive(Opcode.S2C_STATUS_RES, new ClientStatueRes { result = new Result(), info = { new ClientStatusInfo { type = 2, value = 1 } } });
+        Receive(Opcode.S2C_STATUS_RES, new ClientStatueRes { result = Error(91040), info = { new ClientStatusInfo { type = 2, value = 0 } } });
+        Assert.Equal(1, DatabaseManager.PlayerDatabase.GetClientStatus(PlayerStatues.IsCompleteNewGuide));
+        Assert.Equal("91040", Alert());
+    }
+
+    [Fact]
     public void CommonResultShowsTheTextOfItsCode()
     {
         Receive(Opcode.S2C_COMMON_RESULT, new CommonResult { cmdid = MessageCode.ALLIANCE_INFO, no = 2280202 });
