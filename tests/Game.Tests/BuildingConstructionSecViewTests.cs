@@ -1,42 +1,20 @@
-using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
-using System.Threading;
 using Dragon;
-using ProtoBuf;
 using UnityEngine;
 using Xunit;
 
 [Collection("Engine")]
-public class BuildingConstructionSecViewTests : IDisposable
+public class BuildingConstructionSecViewTests : TestGame
 {
-    private Transform mRoot;
-    private NetworkStream mServer;
-
     /// <summary>
     /// A player with a castle (10), training ground (5) and hospital (4), 5000 gold, 120000 wood,
     /// 80000 stone, 30000 iron, 1000 diamonds, five of item 1030002, six free farmers, and slot 7
     /// chosen to build on.
     /// </summary>
-    public BuildingConstructionSecViewTests()
+    public BuildingConstructionSecViewTests() : base("BuildingConstructionSecView")
     {
-        Engine.Reset();
-        mRoot = new GameObject("UIRoot").transform;
-        UIManager.Instance = new UIManager(mRoot);
-        PoolManager.Instance = new PoolManager();
-        Message.instance = new Message();
-        TimerManager.instance = new TimerManager();
-        DatabaseManager.Clear();
-        LanguageManager.Instance.SetLanguage("", "");
-        TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-        listener.Start();
-        Client.Instance.Connect("127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port, s => { });
-        mServer = listener.AcceptTcpClient().GetStream();
-        mServer.ReadTimeout = 2000;
-        listener.Stop();
-
+        Connect();
         DatabaseManager.PlayerDatabase.SetPlayer(new BaseInfo { uid = 10001 });
         DatabaseManager.PlayerDatabase.SetPropertys(new List<FinanceInfo>
         {
@@ -54,62 +32,18 @@ public class BuildingConstructionSecViewTests : IDisposable
         DatabaseManager.BuildingDatabase.gridData = new GridData { Num = 7 };
     }
 
-    public void Dispose()
-    {
-        UIManager.Instance.HideView("BuildingConstructionSecView");
-        Client.Instance.Close();
-        mServer.Dispose();
-    }
-
     private Transform Open(int configId)
     {
         UIManager.Instance.ShowView("BuildingConstructionSecView", configId);
         return mRoot.Find("Default/BuildingConstructionSecView");
     }
 
-    private static string Text(Transform view, string path)
-    {
-        return view.Find(path).GetComponent<UILabel>().text;
-    }
-
-    private static string Sprite(Transform view, string path)
-    {
-        return view.Find(path).GetComponent<UISprite>().spriteName;
-    }
-
-    private static void Tap(Transform view, string path)
-    {
-        Assert.True(UICamera.Tap(view.Find(path).gameObject));
-    }
-
     /// <summary>Each shown condition row, in the grid's order: its text, state sprite and whether its Go button shows.</summary>
     private static string[] Rows(Transform view)
     {
         return view.Find("Bottom/Spr_Condition_bg/UIScrollView/UIGrid").Cast<Transform>().Where(t => t.gameObject.activeSelf)
-            .Select(t => t.Find("num").GetComponent<UILabel>().text + " " + t.Find("state").GetComponent<UISprite>().spriteName + (t.Find("btn_go").gameObject.activeSelf ? " go" : ""))
+            .Select(t => Text(t, "num") + " " + Sprite(t, "state") + (t.Find("btn_go").gameObject.activeSelf ? " go" : ""))
             .ToArray();
-    }
-
-    /// <summary>The next request the client sent: its MessageCode id and body.</summary>
-    private (short, byte[]) NextRequest()
-    {
-        byte[] header = new byte[10];
-        mServer.ReadExactly(header, 0, 10);
-        byte[] body = new byte[(header[0] << 24 | header[1] << 16 | header[2] << 8 | header[3]) - 10];
-        mServer.ReadExactly(body, 0, body.Length);
-        return ((short)(header[8] << 8 | header[9]), body);
-    }
-
-    /// <summary>Sends the server's message and runs the client's frame loop until done holds.</summary>
-    private void Receive(Opcode opcode, IExtensible message, Func<bool> done)
-    {
-        byte[] frame = new Packet(Client.VERSION, 0, (short)opcode, message).GetBuffer();
-        mServer.Write(frame, 0, frame.Length);
-        for (int i = 0; i < 200 && !done(); i++)
-        {
-            Thread.Sleep(10);
-            Client.Instance.Update();
-        }
     }
 
     [Fact]
@@ -171,14 +105,13 @@ public class BuildingConstructionSecViewTests : IDisposable
         Tap(view, "Bottom/Spr_FarmerBar/Slider_Bar/Btn_Add");
         Tap(view, "Bottom/Btn_LevelUp");
 
-        (short id, byte[] body) = NextRequest();
+        Assert.Equal(MessageCode.BUILDREF, NextRequest(out byte[] body));
         BuildingReq request = UnitySocket.Deserialize<BuildingReq>(body);
-        Assert.Equal(MessageCode.BUILDREF, id);
         Assert.Equal(((int)BuildRequestCommand.Build, 7, 118, 4), (request.option, request.areaid, request.type, request.farmer));
         Assert.False(UIManager.Instance.IsShowView("BuildingConstructionSecView"));
 
         BuildingRes reply = new BuildingRes { result = new Result(), add = new ResourceData(), cost = new ResourceData(), level = 1, free = new FreeFarmerInfo { num = 2 }, area = new CityArea { areaid = 7, type = 118 } };
-        Receive(Opcode.S2C_BUILDING_REQUEST, reply, () => DatabaseManager.FarmerDatabase.freeFarmerNum == 2);
+        Reply(Opcode.S2C_BUILDING_REQUEST, reply, () => DatabaseManager.FarmerDatabase.freeFarmerNum == 2);
         view = Open(11801);
         Assert.Equal("Buildings:1/2", Text(view, "Bottom/Spr_ConstructionCount/Lab_ConstructionCount"));
         Assert.Equal("2/10", Text(view, "Bottom/Spr_FarmerBar/Slider_Bar/Lab_Num"));
@@ -191,7 +124,7 @@ public class BuildingConstructionSecViewTests : IDisposable
         // 20000 wood 20 and 10000 stone 10; two items at 50: 100.
         TalentsRes talents = new TalentsRes { result = new Result() };
         talents.status.AddRange(new[] { new TalentStatus { id = 1080017 }, new TalentStatus { id = 1080005 } });
-        Receive(Opcode.S2C_TALENTS_RES, talents, () => DatabaseManager.TalentDatabase.IsTalentActive(1080005));
+        Reply(Opcode.S2C_TALENTS_RES, talents, () => DatabaseManager.TalentDatabase.IsTalentActive(1080005));
         EquipmentListRes equipment = new EquipmentListRes();
         equipment.equipments.Add(new PBEquipment { id = 1001, iswear = 1 });
         DatabaseManager.EquipmentDatabase.SetEquipmentList(equipment);

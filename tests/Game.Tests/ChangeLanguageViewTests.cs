@@ -7,25 +7,8 @@ using UnityEngine;
 using Xunit;
 
 [Collection("Engine")]
-public class ChangeLanguageViewTests : IDisposable
+public class ChangeLanguageViewTests : TestGame
 {
-    private Transform mRoot;
-
-    public ChangeLanguageViewTests()
-    {
-        Engine.Reset();
-        mRoot = new GameObject("UIRoot").transform;
-        UIManager.Instance = new UIManager(mRoot);
-        PoolManager.Instance = new PoolManager();
-        Message.instance = new Message();
-        DatabaseManager.Clear();
-    }
-
-    public void Dispose()
-    {
-        LanguageManager.Instance.SetLanguage("", "");
-    }
-
     /// <summary>Saves the language as the game does, then opens the screen: its language items.</summary>
     private Transform Open(string language, string languageIndex)
     {
@@ -42,7 +25,7 @@ public class ChangeLanguageViewTests : IDisposable
 
     private void Tap(string path)
     {
-        Assert.True(UICamera.Tap(mRoot.Find("Secondary/ChangeLanguageView/" + path).gameObject));
+        Tap(mRoot, "Secondary/ChangeLanguageView/" + path);
     }
 
     [Fact]
@@ -50,8 +33,8 @@ public class ChangeLanguageViewTests : IDisposable
     {
         Transform grid = Open("cn", "2");
         Assert.Equal(2, grid.childCount);
-        Assert.Equal("English", grid.Find("1/Lab_language").GetComponent<UILabel>().text);
-        Assert.Equal("简体中文", grid.Find("2/Lab_language").GetComponent<UILabel>().text);
+        Assert.Equal("English", Text(grid, "1/Lab_language"));
+        Assert.Equal("简体中文", Text(grid, "2/Lab_language"));
         Assert.False(Marked(grid, "1"));
         Assert.True(Marked(grid, "2"));
 
@@ -110,9 +93,7 @@ public class ChangeLanguageViewTests : IDisposable
             Assert.Equal("2", PlayerPrefs.GetString("languageIndex"));
             Assert.Equal("确定", LanguageManager.Instance.GetLanguage("OK"));
             using TcpClient client = server.AcceptTcpClient();
-            byte[] header = new byte[10];
-            client.GetStream().ReadExactly(header);
-            Assert.Equal(MessageCode.LOGIN_ACCOUNT, (short)(header[8] << 8 | header[9]));
+            Assert.Equal(MessageCode.LOGIN_ACCOUNT, ReadFrame(client.GetStream(), out _));
         }
         finally
         {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
-using System.Text;
 using Dragon;
 using Newtonsoft.Json.Linq;
 using ProtoBuf;
@@ -11,46 +10,22 @@ using UnityEngine;
 using Xunit;
 
 [Collection("Engine")]
-public class ClientReceiverTests : IDisposable, IMessage, ICommand
+public class ClientReceiverTests : TestGame, IMessage, ICommand
 {
     static readonly int[] Watched = { (int)GameConstDefine.Message.FORMATION_INFO_RES, (int)GameConstDefine.Message.WISHING_POOL_UPDATE, (int)GameConstDefine.Message.NOTIFY_FARMER_CHANGE };
 
-    private Transform mRoot;
-    /// <summary>The server's end of the client's connection: the requests the client sends arrive here.</summary>
-    private TcpClient mServer;
     /// <summary>The event bus messages and UIManager notifications the handlers sent.</summary>
     private List<string> mSent = new List<string>();
 
     public ClientReceiverTests()
     {
-        Engine.Reset();
-        mRoot = new GameObject("UIRoot").transform;
-        UIManager.Instance = new UIManager(mRoot);
         UIManager.Instance.controller.RegisterCommand("Alliance_Info", this);
-        LanguageManager.Instance.SetLanguage("", "");
-        TimerManager.instance = new TimerManager();
         new GameObject("GameMain").AddComponent<GameMain>().connectLogic = new ConnectLogic();
-        DatabaseManager.Clear();
         foreach (int cmd in Watched)
         {
             Message.instance.Add(cmd, this);
         }
-        TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-        listener.Start();
-        Client.Instance.Connect("127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port, state => { });
-        mServer = listener.AcceptTcpClient();
-        mServer.GetStream().ReadTimeout = 2000;
-        listener.Stop();
-    }
-
-    public void Dispose()
-    {
-        Client.Instance.Close();
-        mServer.Dispose();
-        foreach (int cmd in Watched)
-        {
-            Message.instance.Remove(cmd, this);
-        }
+        Connect();
     }
 
     public void RecvMsg(int cmd, params object[] data)
@@ -83,31 +58,18 @@ public class ClientReceiverTests : IDisposable, IMessage, ICommand
     private List<short> Requests()
     {
         List<short> ids = new List<short>();
-        short id;
-        while (mServer.GetStream().DataAvailable)
+        while (mServer.DataAvailable)
         {
-            ReadFrame(mServer.GetStream(), out id);
-            ids.Add(id);
+            ids.Add(NextRequest(out _));
         }
         return ids;
-    }
-
-    /// <summary>Reads one frame (Packet's layout): its message id and body.</summary>
-    static byte[] ReadFrame(NetworkStream stream, out short id)
-    {
-        byte[] header = new byte[10];
-        stream.ReadExactly(header);
-        byte[] body = new byte[(header[0] << 24 | header[1] << 16 | header[2] << 8 | header[3]) - 10];
-        stream.ReadExactly(body);
-        id = (short)(header[8] << 8 | header[9]);
-        return body;
     }
 
     /// <summary>True once the client has closed its connection.</summary>
     private bool Closed()
     {
         Requests();
-        return mServer.GetStream().Read(new byte[1]) == 0;
+        return mServer.Read(new byte[1]) == 0;
     }
 
     /// <summary>Listens where Resources/Settings sends the login, for the branches that log in again (a server stand-in may hold the port a moment).</summary>
@@ -133,26 +95,14 @@ public class ClientReceiverTests : IDisposable, IMessage, ICommand
     static AccountLoginRequest AcceptLogin(TcpListener listener)
     {
         using TcpClient client = listener.AcceptTcpClient();
-        short id;
-        byte[] body = ReadFrame(client.GetStream(), out id);
-        Assert.Equal(MessageCode.LOGIN_ACCOUNT, id);
+        Assert.Equal(MessageCode.LOGIN_ACCOUNT, ReadFrame(client.GetStream(), out byte[] body));
         return UnitySocket.Deserialize<AccountLoginRequest>(body);
-    }
-
-    private string Text(string path)
-    {
-        return mRoot.Find(path).GetComponent<UILabel>().text;
     }
 
     /// <summary>The text of the alert shown, or null.</summary>
     private string Alert()
     {
-        return UIManager.Instance.IsShowView("AlertView") ? Text("TipAndWraning/AlertView/Lab_Content") : null;
-    }
-
-    static byte[] B(string text)
-    {
-        return Encoding.UTF8.GetBytes(text);
+        return UIManager.Instance.IsShowView("AlertView") ? Text(mRoot, "TipAndWraning/AlertView/Lab_Content") : null;
     }
 
     static Result Error(int no)
@@ -169,11 +119,11 @@ public class ClientReceiverTests : IDisposable, IMessage, ICommand
             clientstatuss = { new ClientStatusInfo { type = 2, value = 1 } },
             map_version = 2,
             zoneid = 3,
-            timestr = B("2024-05-01 12:00:00"),
+            timestr = Bytes("2024-05-01 12:00:00"),
             serverTime = 1714564800,
             finance = { new FinanceInfo { type = 1, value = 5000 }, new FinanceInfo { type = 2, value = 120000 } },
-            guild = B("a-77"),
-            alliance_name = B("Iron Wolves"),
+            guild = Bytes("a-77"),
+            alliance_name = Bytes("Iron Wolves"),
             alliance_position = 2,
             alliance_flag = 3,
             areas =
@@ -211,7 +161,7 @@ public class ClientReceiverTests : IDisposable, IMessage, ICommand
             hero_skill_ups = { new HeroSkillUpInfo { hero_type = 1, skill_id = 11 } },
             kingdom_tax = { new CommonMapIntInt { key = 1, value = 5 } },
             kingdom_buf = { 2, 7 },
-            kingdom_alliance = B("a-77")
+            kingdom_alliance = Bytes("a-77")
         };
     }
 
@@ -313,7 +263,7 @@ public class ClientReceiverTests : IDisposable, IMessage, ICommand
         Receive(Opcode.S2C_LOGIN_RES, new LoginResponse { result = Error(1000003) });
 
         Assert.Null(Alert());
-        Assert.Equal("Your account is barred from the game: while it is frozen it earns nothing and cannot log in.", Text("TipAndWraning/DialogView/Center/Lab_Content"));
+        Assert.Equal("Your account is barred from the game: while it is frozen it earns nothing and cannot log in.", Text(mRoot, "TipAndWraning/DialogView/Center/Lab_Content"));
         Assert.True(Closed());
         Assert.Same(player, DatabaseManager.PlayerDatabase.Player);
 
@@ -339,13 +289,12 @@ public class ClientReceiverTests : IDisposable, IMessage, ICommand
     [Fact]
     public void PassportReplyLogsInToTheGameOrRegistersAndStatusReplyKeepsTheStatuses()
     {
-        short id;
-        Receive(Opcode.S2C_PASSPORT_LOGIN_RES, new AccountLoginResponse { status = 0, openid = B("visitor-10001") });
-        Assert.Equal("visitor-10001", UnitySocket.Deserialize<LoginRequest>(ReadFrame(mServer.GetStream(), out id)).openid);
-        Assert.Equal(MessageCode.LOGIN_INFO, id);
+        Receive(Opcode.S2C_PASSPORT_LOGIN_RES, new AccountLoginResponse { status = 0, openid = Bytes("visitor-10001") });
+        Assert.Equal(MessageCode.LOGIN_INFO, NextRequest(out byte[] body));
+        Assert.Equal("visitor-10001", UnitySocket.Deserialize<LoginRequest>(body).openid);
         Receive(Opcode.S2C_PASSPORT_LOGIN_RES, new AccountLoginResponse { status = 2100101 });
-        Assert.True(UnitySocket.Deserialize<AccountLoginRequest>(ReadFrame(mServer.GetStream(), out id)).register);
-        Assert.Equal(MessageCode.LOGIN_ACCOUNT, id);
+        Assert.Equal(MessageCode.LOGIN_ACCOUNT, NextRequest(out body));
+        Assert.True(UnitySocket.Deserialize<AccountLoginRequest>(body).register);
         // Any other status is only logged.
         Receive(Opcode.S2C_PASSPORT_LOGIN_RES, new AccountLoginResponse { status = 2100102 });
         Assert.Empty(Requests());
@@ -375,16 +324,16 @@ public class ClientReceiverTests : IDisposable, IMessage, ICommand
         Assert.Equal("91007", Alert());
 
         Receive(Opcode.S2C_PUSH_OTHER_LOGIN, new OtherLogin { result = new Result() });
-        Assert.Equal("Your account has logged in on another device.", Text("TipAndWraning/DialogView/Center/Lab_Content"));
-        Assert.Equal("Log in again", Text("TipAndWraning/DialogView/Center/Btn_Ok/Label"));
+        Assert.Equal("Your account has logged in on another device.", Text(mRoot, "TipAndWraning/DialogView/Center/Lab_Content"));
+        Assert.Equal("Log in again", Text(mRoot, "TipAndWraning/DialogView/Center/Btn_Ok/Label"));
         Assert.True(Closed());
 
         Receive(Opcode.S2C_VERSION_LOWER_PUSH, new VersionLowPush { result = new Result() });
-        Assert.Equal("New version", Text("TipAndWraning/DialogView/Center/Lab_Title"));
+        Assert.Equal("New version", Text(mRoot, "TipAndWraning/DialogView/Center/Lab_Title"));
         Receive(Opcode.S2C_VERSION_LOWER_PUSH, new VersionLowPush { result = Error(1000001) });
-        Assert.Equal("The operation failed. Please log in again.", Text("TipAndWraning/DialogView/Center/Lab_Content"));
+        Assert.Equal("The operation failed. Please log in again.", Text(mRoot, "TipAndWraning/DialogView/Center/Lab_Content"));
         Receive(Opcode.S2C_VERSION_LOWER_PUSH, new VersionLowPush { result = Error(1000002) });
-        Assert.Equal("The network is busy. Please log in again.", Text("TipAndWraning/DialogView/Center/Lab_Content"));
+        Assert.Equal("The network is busy. Please log in again.", Text(mRoot, "TipAndWraning/DialogView/Center/Lab_Content"));
 
         // A ban shows its text, and the client logs in again a moment later.
         TcpListener server = ListenAsLoginServer();
@@ -618,7 +567,7 @@ public class ClientReceiverTests : IDisposable, IMessage, ICommand
         Player player = Login();
         GetAllianceResponse reply = new GetAllianceResponse
         {
-            info = new AllianceInfo { a_id = B("a-78"), a_name = B("Storm Riders"), flag = 5, member_info = { new AllianceMemberInfo { uid = 10002, position = 1 }, new AllianceMemberInfo { uid = 10001, position = 4 } } },
+            info = new AllianceInfo { a_id = Bytes("a-78"), a_name = Bytes("Storm Riders"), flag = 5, member_info = { new AllianceMemberInfo { uid = 10002, position = 1 }, new AllianceMemberInfo { uid = 10001, position = 4 } } },
             daily_help_contribution = 80
         };
 
@@ -635,12 +584,12 @@ public class ClientReceiverTests : IDisposable, IMessage, ICommand
     public void MapReplyPutsTheTilesAndMarchPushAddsMovesAndEndsAMarch()
     {
         Login();
-        GoForBattleInfo march = new GoForBattleInfo { gfbID = B("march-2"), start = new Position { x = 600, y = 610 }, end = new Position { x = 601, y = 604 }, eventType = (int)BattleEvent.Monster_Go, gather = new MarchUser { uid = 10001, gid = B("a-77") } };
+        GoForBattleInfo march = new GoForBattleInfo { gfbID = Bytes("march-2"), start = new Position { x = 600, y = 610 }, end = new Position { x = 601, y = 604 }, eventType = (int)BattleEvent.Monster_Go, gather = new MarchUser { uid = 10001, gid = Bytes("a-77") } };
 
         Receive(Opcode.S2C_MAPPOS_STATUE_RES, new QueryMapInfoRes
         {
             result = new Result(),
-            map_users = { new MapUser { uid = 10001, x = 600, y = 610, nickname = B("Commander") } },
+            map_users = { new MapUser { uid = 10001, x = 600, y = 610, nickname = Bytes("Commander") } },
             map_resources = { new MapResource { x = 602, y = 611, cfid = 2 } },
             map_monsters = { new MapMonster { x = 601, y = 604, monster_id = 1 } }
         });

@@ -1,50 +1,25 @@
-using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
-using System.Threading;
 using Dragon;
 using UnityEngine;
 using Xunit;
 
 [Collection("Engine")]
-public class DNASchoolViewTests : IDisposable
+public class DNASchoolViewTests : TestGame
 {
     private Transform mView;
-    private NetworkStream mServer;
 
     /// <summary>
     /// The player holds three one-draw tickets and one ten-draw ticket; the client talks to a test
     /// server; the view opens as the game's Lua opens it.
     /// </summary>
-    public DNASchoolViewTests()
+    public DNASchoolViewTests() : base("DNASchoolView")
     {
-        Engine.Reset();
-        Transform root = new GameObject("UIRoot").transform;
-        UIManager.Instance = new UIManager(root);
-        TimerManager.instance = new TimerManager();
-        PoolManager.Instance = new PoolManager();
         HeroDatabase.isRunning = false;
-        DatabaseManager.Clear();
-        LanguageManager.Instance.SetLanguage("", "");
         DatabaseManager.ItemDatabase.InitPropItems(new List<Item> { new Item { item_id = 1070001, item_num = 3 }, new Item { item_id = 1070002, item_num = 1 } });
-        TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-        listener.Start();
-        Client.Instance.Connect("127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port, s => { });
-        mServer = listener.AcceptTcpClient().GetStream();
-        mServer.ReadTimeout = 2000;
-        listener.Stop();
+        Connect();
         UIManager.Instance.ShowView(WindowName.DNASchoolView);
-        mView = root.Find("Default/DNASchoolView");
-    }
-
-    public void Dispose()
-    {
-        UIManager.Instance.HideView("DNASchoolView");
-        Client.Instance.Close();
-        mServer.Dispose();
-        HeroDatabase.isRunning = false;
+        mView = mRoot.Find("Default/DNASchoolView");
     }
 
     /// <summary>
@@ -53,12 +28,8 @@ public class DNASchoolViewTests : IDisposable
     /// </summary>
     private void Draw(string button, int type, int count, int ticket)
     {
-        Assert.True(UICamera.Tap(mView.Find(button).gameObject));
-        byte[] header = new byte[10];
-        mServer.ReadExactly(header, 0, 10);
-        byte[] body = new byte[(header[0] << 24 | header[1] << 16 | header[2] << 8 | header[3]) - 10];
-        mServer.ReadExactly(body, 0, body.Length);
-        Assert.Equal(MessageCode.LuckyDrawReq, (short)(header[8] << 8 | header[9]));
+        Tap(mView, button);
+        Assert.Equal(MessageCode.LuckyDrawReq, NextRequest(out byte[] body));
         Assert.Equal(type, UnitySocket.Deserialize<LotteryDrawReq>(body).type);
 
         LotteryDrawRes res = new LotteryDrawRes { result = new Result(), type = type, cost = new ResourceData() };
@@ -67,13 +38,7 @@ public class DNASchoolViewTests : IDisposable
         {
             res.info.Add(new LotteryDrawShowInfo { item_id = 1030002, item_num = i + 1 });
         }
-        byte[] frame = new Packet(Client.VERSION, 0, (short)Opcode.S2C_LOTTERY_DRAW_RES, res).GetBuffer();
-        mServer.Write(frame, 0, frame.Length);
-        for (int i = 0; i < 200 && !HeroDatabase.isRunning; i++)
-        {
-            Thread.Sleep(10);
-            Client.Instance.Update();
-        }
+        Reply(Opcode.S2C_LOTTERY_DRAW_RES, res, () => HeroDatabase.isRunning);
     }
 
     private static void Seconds(int n)
@@ -89,16 +54,6 @@ public class DNASchoolViewTests : IDisposable
         return mView.Find("Center/TempObj").Cast<Transform>().Where(t => t.gameObject.activeSelf).ToArray();
     }
 
-    private string Text(Transform t, string path)
-    {
-        return t.Find(path).GetComponent<UILabel>().text;
-    }
-
-    private string Sprite(string path)
-    {
-        return mView.Find(path).GetComponent<UISprite>().spriteName;
-    }
-
     [Fact]
     public void OneDrawPlacesOneItemAndTenDrawTenInSlotOrder()
     {
@@ -107,7 +62,7 @@ public class DNASchoolViewTests : IDisposable
         Transform[] won = WonItems();
         Assert.Single(won);
         Assert.Equal(new Vector3(225, -180, 0), won[0].localPosition);
-        Assert.Equal("1030002", won[0].Find("Icon").GetComponent<UISprite>().spriteName);
+        Assert.Equal("1030002", Sprite(won[0], "Icon"));
         Assert.Equal("1", Text(won[0], "Num"));
 
         Draw("Bottom/Btn_Ten", 2, 10, 1070002);
@@ -126,9 +81,9 @@ public class DNASchoolViewTests : IDisposable
     public void TicketCountsShownFollowTheItemDatabase()
     {
         Assert.Equal("3", Text(mView, "Bottom/Btn_One/diamond"));
-        Assert.Equal("1070001", Sprite("Bottom/Btn_One/consumeIcon"));
+        Assert.Equal("1070001", Sprite(mView, "Bottom/Btn_One/consumeIcon"));
         Assert.Equal("1", Text(mView, "Bottom/Btn_Ten/diamond"));
-        Assert.Equal("1070002", Sprite("Bottom/Btn_Ten/consumeIcon"));
+        Assert.Equal("1070002", Sprite(mView, "Bottom/Btn_Ten/consumeIcon"));
 
         Draw("Bottom/Btn_One", 1, 1, 1070001);
         Seconds(2);
@@ -136,13 +91,13 @@ public class DNASchoolViewTests : IDisposable
 
         Assert.Equal("2", Text(mView, "Bottom/Btn_One/diamond"));
         Assert.Equal("900", Text(mView, "Bottom/Btn_Ten/diamond"));
-        Assert.Equal("ico_diamond", Sprite("Bottom/Btn_Ten/consumeIcon"));
+        Assert.Equal("ico_diamond", Sprite(mView, "Bottom/Btn_Ten/consumeIcon"));
     }
 
     [Fact]
     public void BackOpensMainUIViewAndHidesTheView()
     {
-        Assert.True(UICamera.Tap(mView.Find("Top/Btn_Back").gameObject));
+        Tap(mView, "Top/Btn_Back");
 
         Assert.True(UIManager.Instance.IsShowView("MainUIView"));
         Assert.False(UIManager.Instance.IsShowView("DNASchoolView"));

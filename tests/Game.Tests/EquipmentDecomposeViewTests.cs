@@ -1,38 +1,20 @@
-using System;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
-using System.Threading;
 using Dragon;
-using ProtoBuf;
 using UnityEngine;
 using Xunit;
 
 [Collection("Engine")]
-public class EquipmentDecomposeViewTests : IDisposable
+public class EquipmentDecomposeViewTests : TestGame
 {
-    private Transform mRoot;
     private Transform mView;
-    private NetworkStream mServer;
 
     /// <summary>
     /// Connects the client to a test server, which sends the equipment list (1001 worn; 1002, 1003
     /// and 1005 in the bag), then opens the view as the game's Lua does.
     /// </summary>
-    public EquipmentDecomposeViewTests()
+    public EquipmentDecomposeViewTests() : base("EquipmentDecomposeView")
     {
-        Engine.Reset();
-        mRoot = new GameObject("UIRoot").transform;
-        UIManager.Instance = new UIManager(mRoot);
-        DatabaseManager.Clear();
-        LanguageManager.Instance.SetLanguage("", "");
-        TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-        listener.Start();
-        Client.Instance.Connect("127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port, s => { });
-        mServer = listener.AcceptTcpClient().GetStream();
-        mServer.ReadTimeout = 2000;
-        listener.Stop();
-
+        Connect();
         EquipmentListRes list = new EquipmentListRes();
         list.equipments.Add(new PBEquipment { id = 1001, iswear = 1 });
         list.equipments.Add(new PBEquipment { id = 1002 });
@@ -43,42 +25,9 @@ public class EquipmentDecomposeViewTests : IDisposable
         mView = mRoot.Find("Default/EquipmentDecomposeView");
     }
 
-    public void Dispose()
-    {
-        UIManager.Instance.HideView("EquipmentDecomposeView");
-        Client.Instance.Close();
-        mServer.Dispose();
-    }
-
-    private void Reply(Opcode opcode, IExtensible body, Func<bool> handled)
-    {
-        byte[] frame = new Packet(Client.VERSION, 0, (short)opcode, body).GetBuffer();
-        mServer.Write(frame, 0, frame.Length);
-        for (int i = 0; i < 200 && !handled(); i++)
-        {
-            Thread.Sleep(10);
-            Client.Instance.Update();
-        }
-    }
-
-    /// <summary>The next request the client sent: its MessageCode id and body.</summary>
-    private (short, byte[]) NextRequest()
-    {
-        byte[] header = new byte[10];
-        mServer.ReadExactly(header, 0, 10);
-        byte[] body = new byte[(header[0] << 24 | header[1] << 16 | header[2] << 8 | header[3]) - 10];
-        mServer.ReadExactly(body, 0, body.Length);
-        return ((short)(header[8] << 8 | header[9]), body);
-    }
-
     private string[] Grid(string path)
     {
         return mView.Find(path).Cast<Transform>().Select(t => t.name).ToArray();
-    }
-
-    private void Tap(Transform screen, string path)
-    {
-        Assert.True(UICamera.Tap(screen.Find(path).gameObject));
     }
 
     private Transform Dialog
@@ -104,12 +53,11 @@ public class EquipmentDecomposeViewTests : IDisposable
         Tap(mView, "Center/DecomposableScroll/0/1002");
         Tap(mView, "Center/DecomposableScroll/0/1005");
         Assert.Equal(new[] { "1002", "1005" }, Grid("Center/DecomposedScroll/1"));
-        Assert.Equal("X9", mView.Find("Bottom/ItemNeedShowed/LabelValue").GetComponent<UILabel>().text);
+        Assert.Equal("X9", Text(mView, "Bottom/ItemNeedShowed/LabelValue"));
 
         Tap(mView, "Bottom/BtnDecompose");
         Tap(Dialog, "Center/Btn_Ok");
-        (short id, byte[] body) = NextRequest();
-        Assert.Equal(MessageCode.SplitEquipmentReq, id);
+        Assert.Equal(MessageCode.SplitEquipmentReq, NextRequest(out byte[] body));
         Assert.Equal(new[] { 1002, 1005 }, UnitySocket.Deserialize<SplitEquipmentReq>(body).ids);
 
         Reply(Opcode.S2C_SPLIT_EQUIPMENT_RES, new SplitEquipmentRes { result = new Result() }, () => Grid("Center/DecomposedScroll/1").Length == 0);
@@ -125,7 +73,7 @@ public class EquipmentDecomposeViewTests : IDisposable
         Tap(Dialog, "Center/Btn_Cancel");
         Client.Instance.ClientSender.SendTaskList();
 
-        Assert.Equal(MessageCode.QUEST_LIST, NextRequest().Item1);
+        Assert.Equal(MessageCode.QUEST_LIST, NextRequest(out _));
         Assert.False(UIManager.Instance.IsShowView("DialogView"));
     }
 }

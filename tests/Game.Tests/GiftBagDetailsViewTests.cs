@@ -1,60 +1,29 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
-using System.Threading;
 using Dragon;
-using ProtoBuf;
 using UnityEngine;
 using Xunit;
 
 [Collection("Engine")]
-public class GiftBagDetailsViewTests : IDisposable, IMessage
+public class GiftBagDetailsViewTests : TestGame, IMessage
 {
-    private Transform mRoot;
-    private NetworkStream mServer;
     private int mPurchases;
 
     /// <summary>
     /// Connects the client to a test server, which sends the gift reply (pack 1000 on offer, the
     /// sold-once pack 1002 bought), with the game's Lua loaded.
     /// </summary>
-    public GiftBagDetailsViewTests()
+    public GiftBagDetailsViewTests() : base("GiftBagDetailsView")
     {
-        Engine.Reset();
-        mRoot = new GameObject("UIRoot").transform;
-        UIManager.Instance = new UIManager(mRoot);
-        PoolManager.Instance = new PoolManager();
-        TimerManager.instance = new TimerManager();
-        DatabaseManager.Clear();
-        LanguageManager.Instance.SetLanguage("", "");
         LuaManager.instance = new LuaManager();
         Message.instance.Add((int)eMessageType.Purchase_Success, this);
-        TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-        listener.Start();
-        Client.Instance.Connect("127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port, s => { });
-        mServer = listener.AcceptTcpClient().GetStream();
-        listener.Stop();
+        Connect();
 
         UserRechargeGiftInfoRes gifts = new UserRechargeGiftInfoRes();
         gifts.gifts.Add(new GiftMapInfo { id = 1000, time = 86400 });
         gifts.buyGifts.Add(1002);
-        byte[] frame = new Packet(Client.VERSION, 0, (short)Opcode.S2C_RECHARGE_GIFT_INFO_RES, gifts).GetBuffer();
-        mServer.Write(frame, 0, frame.Length);
-        for (int i = 0; i < 200 && !DatabaseManager.GiftDatabase.HasPurchaseNewsGift(1002); i++)
-        {
-            Thread.Sleep(10);
-            Client.Instance.Update();
-        }
-    }
-
-    public void Dispose()
-    {
-        UIManager.Instance.HideView("GiftBagDetailsView");
-        Message.instance.Remove((int)eMessageType.Purchase_Success, this);
-        Client.Instance.Close();
-        mServer.Dispose();
+        Reply(Opcode.S2C_RECHARGE_GIFT_INFO_RES, gifts, () => DatabaseManager.GiftDatabase.HasPurchaseNewsGift(1002));
     }
 
     public void RecvMsg(int cmd, params object[] data)
@@ -73,7 +42,7 @@ public class GiftBagDetailsViewTests : IDisposable, IMessage
     private static string[] Cells(Transform view)
     {
         return view.Find("Scroll/Grid").Cast<Transform>().Where(t => t.gameObject.activeSelf)
-            .Select(t => t.Find("icon").GetComponent<UISprite>().spriteName + " " + t.Find("num").GetComponent<UILabel>().text
+            .Select(t => Sprite(t, "icon") + " " + Text(t, "num")
                 + (t.Find("Spr_frag").gameObject.activeSelf ? " +frag" : "")).ToArray();
     }
 
@@ -94,9 +63,9 @@ public class GiftBagDetailsViewTests : IDisposable, IMessage
         UISprite buy = bought.Find("Container/Btn_Buy").GetComponent<UISprite>();
 
         Assert.Equal("NShop/NShopGrey", buy.atlas.name);
-        Assert.Equal("youjiantou_hui", bought.Find("Container/Btn_Buy/SprArrow").GetComponent<UISprite>().spriteName);
+        Assert.Equal("youjiantou_hui", Sprite(bought, "Container/Btn_Buy/SprArrow"));
         Assert.False(UICamera.Tap(buy.gameObject));
-        Assert.True(UICamera.Tap(Open(1001).Find("Container/Btn_Buy").gameObject));
+        Tap(Open(1001), "Container/Btn_Buy");
     }
 
     [Fact]
@@ -108,7 +77,7 @@ public class GiftBagDetailsViewTests : IDisposable, IMessage
         string now = (string)LuaManager.instance.DoGlobalLuaFun("GetAllCountryMoneyGift", 0, 1)[0];
         Assert.Equal("$14.97", before);
         Assert.Equal("$4.99", now);
-        Assert.Equal(before + "            " + now, view.Find("Container/Btn_Buy/Lab_Price").GetComponent<UILabel>().text);
+        Assert.Equal(before + "            " + now, Text(view, "Container/Btn_Buy/Lab_Price"));
     }
 
     [Fact]
@@ -129,6 +98,6 @@ public class GiftBagDetailsViewTests : IDisposable, IMessage
 
         Assert.Contains("Store: com.game.gift1001 not paid", log.ToString());
         Assert.Equal(0, mPurchases);
-        Assert.Equal("Purchase failed", mRoot.Find("TipAndWraning/AlertView/Lab_Content").GetComponent<UILabel>().text);
+        Assert.Equal("Purchase failed", Text(mRoot, "TipAndWraning/AlertView/Lab_Content"));
     }
 }

@@ -3,11 +3,10 @@ using XLua;
 using Xunit;
 
 [Collection("Engine")]
-public class LuaTests
+public class LuaTests : TestGame
 {
     public LuaTests()
     {
-        Engine.Reset();
         LuaManager.instance = new LuaManager();
     }
 

@@ -2,21 +2,17 @@ using UnityEngine;
 using Xunit;
 
 [Collection("Engine")]
-public class MapCameraTests
+public class MapCameraTests : TestGame
 {
     private SceneController mMap;
 
     /// <summary>Opens the world map over the player's city at (cityX, cityY); the camera is 20 back.</summary>
     private void Open(int cityX, int cityY)
     {
-        Engine.Reset();
-        Transform root = new GameObject("UIRoot").transform;
-        UIManager.Instance = new UIManager(root);
-        DatabaseManager.Clear();
         DatabaseManager.PlayerDatabase.Player = new Player { posX = cityX, posY = cityY };
         WorldMapView.clickMapData = null;
         UIManager.Instance.ShowView(WindowName.WorldMapView);
-        mMap = root.GetComponentInChildren<SceneController>();
+        mMap = mRoot.GetComponentInChildren<SceneController>();
         Engine.Frame();
     }
 

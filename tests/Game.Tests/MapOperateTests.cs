@@ -1,32 +1,19 @@
-using System;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
-using System.Text;
-using System.Threading;
 using Dragon;
-using ProtoBuf;
 using UnityEngine;
 using Xunit;
 
 [Collection("Engine")]
-public class MapOperateTests : IDisposable
+public class MapOperateTests : TestGame
 {
-    private Transform mRoot;
-    private NetworkStream mServer;
     private MapOperate mMapOperate = new MapOperate();
 
     /// <summary>
     /// The player 10001 of alliance a-77, castle level 10 with a Horn Hall, city at (600, 600); the
     /// map around it from a map reply; the client connected to a test server.
     /// </summary>
-    public MapOperateTests()
+    public MapOperateTests() : base("AlliancePSResourceView")
     {
-        Engine.Reset();
-        mRoot = new GameObject("UIRoot").transform;
-        UIManager.Instance = new UIManager(mRoot);
-        DatabaseManager.Clear();
-        LanguageManager.Instance.SetLanguage("", "");
         DatabaseManager.SysTime = 1714564800;
         DatabaseManager.PlayerDatabase.Player = new Player { uid = 10001, posX = 600, posY = 600, allianceId = "a-77" };
         DatabaseManager.BuildingDatabase.SetBuildings(new[] { new CityArea { areaid = 1, type = 101, level = 10 }, new CityArea { areaid = 2, type = 110, level = 3 } }.ToList());
@@ -42,30 +29,12 @@ public class MapOperateTests : IDisposable
         map.mapAllianceBuildList.Add(new MapAllianceBuildList { iX = 602, iY = 603, iBuildID = 1, sAllianceID = Bytes("a-77") });
         map.mapAllianceBuildList.Add(new MapAllianceBuildList { iX = 598, iY = 603, iBuildID = 7, sAllianceID = Bytes("a-77") });
         DatabaseManager.MapDatabase.SetMapData(map);
-
-        TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-        listener.Start();
-        Client.Instance.Connect("127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port, s => { });
-        mServer = listener.AcceptTcpClient().GetStream();
-        mServer.ReadTimeout = 2000;
-        listener.Stop();
-    }
-
-    public void Dispose()
-    {
-        UIManager.Instance.HideView("AlliancePSResourceView");
-        Client.Instance.Close();
-        mServer.Dispose();
+        Connect();
     }
 
     private static MapUser User(long uid, int x, int y, string gid)
     {
         return new MapUser { uid = uid, x = x, y = y, gid = Bytes(gid) };
-    }
-
-    private static byte[] Bytes(string text)
-    {
-        return Encoding.UTF8.GetBytes(text);
     }
 
     /// <summary>Taps tile (x, y) as the world map hands it over; the menu's entries, null when none opened.</summary>
@@ -80,32 +49,6 @@ public class MapOperateTests : IDisposable
         return mRoot.Find("Pupop/MapOperateView/Grid").Cast<Transform>().Where(t => t.gameObject.activeSelf).Select(t => t.name).ToArray();
     }
 
-    private void Tap(string path)
-    {
-        Assert.True(UICamera.Tap(mRoot.Find(path).gameObject));
-    }
-
-    /// <summary>The next request the client sent: its MessageCode id and body.</summary>
-    private (short, byte[]) NextRequest()
-    {
-        byte[] header = new byte[10];
-        mServer.ReadExactly(header, 0, 10);
-        byte[] body = new byte[(header[0] << 24 | header[1] << 16 | header[2] << 8 | header[3]) - 10];
-        mServer.ReadExactly(body, 0, body.Length);
-        return ((short)(header[8] << 8 | header[9]), body);
-    }
-
-    private void Reply(Opcode opcode, IExtensible body, Func<bool> handled)
-    {
-        byte[] frame = new Packet(Client.VERSION, 0, (short)opcode, body).GetBuffer();
-        mServer.Write(frame, 0, frame.Length);
-        for (int i = 0; i < 200 && !handled(); i++)
-        {
-            Thread.Sleep(10);
-            Client.Instance.Update();
-        }
-    }
-
     [Fact]
     public void EachTileKindGetsItsMenuInTheEnumsOrder()
     {
@@ -115,32 +58,30 @@ public class MapOperateTests : IDisposable
         Assert.Equal(new[] { "Explain", "Investigation", "Collect", "Cancel", "ShipFly" }, Menu(602, 601));
         Assert.Equal(new[] { "Explain", "Investigation", "Collect", "Cancel", "ShipFly" }, Menu(599, 597));
         Assert.Equal(new[] { "Explain", "Investigation", "Capture", "Cancel", "ShipFly" }, Menu(604, 603));
-        Assert.Equal("Plunder", mRoot.Find("Pupop/MapOperateView/Grid/Capture/Label").GetComponent<UILabel>().text);
+        Assert.Equal("Plunder", Text(mRoot, "Pupop/MapOperateView/Grid/Capture/Label"));
     }
 
     [Fact]
     public void CopperMineAboveTheCastleLevelAlertsAndOpensNoMenu()
     {
         Assert.Null(Menu(596, 603));
-        Assert.Equal("Requires castle level 20", mRoot.Find("TipAndWraning/AlertView/Lab_Content").GetComponent<UILabel>().text);
+        Assert.Equal("Requires castle level 20", Text(mRoot, "TipAndWraning/AlertView/Lab_Content"));
     }
 
     [Fact]
     public void ActionsSendTheirRequestsForTheTile()
     {
         Menu(604, 603);
-        Tap("Pupop/MapOperateView/Grid/Capture");
-        (short id, byte[] body) = NextRequest();
-        Assert.Equal(MessageCode.GetPrepareAreaReq, id);
+        Tap(mRoot, "Pupop/MapOperateView/Grid/Capture");
+        Assert.Equal(MessageCode.GetPrepareAreaReq, NextRequest(out byte[] body));
         Assert.Equal(3, UnitySocket.Deserialize<GetPrepareAreaReq>(body).type);
         Assert.Equal((604, 603), (DatabaseManager.HeroDatabase.PosX, DatabaseManager.HeroDatabase.PosY));
         Assert.False(UIManager.Instance.IsShowView("MapOperateView"));
 
         Menu(602, 603);
-        Tap("Pupop/MapOperateView/Grid/BuildDispatch");
-        (id, body) = NextRequest();
+        Tap(mRoot, "Pupop/MapOperateView/Grid/BuildDispatch");
+        Assert.Equal(MessageCode.AllianceBuildAttStatusReq, NextRequest(out body));
         AllianceBuildAttStatusReq dispatch = UnitySocket.Deserialize<AllianceBuildAttStatusReq>(body);
-        Assert.Equal(MessageCode.AllianceBuildAttStatusReq, id);
         Assert.Equal((602, 603, 1), (dispatch.x, dispatch.y, dispatch.status));
     }
 
@@ -149,14 +90,13 @@ public class MapOperateTests : IDisposable
     {
         DatabaseManager.PlayerDatabase.Player.protectTime = DatabaseManager.SysTime + 3600;
         Menu(604, 600);
-        Tap("Pupop/MapOperateView/Grid/ArmyHelp");
-        Assert.Equal("This will break your protection. Go on?", mRoot.Find("TipAndWraning/DialogView/Center/Lab_Content").GetComponent<UILabel>().text);
+        Tap(mRoot, "Pupop/MapOperateView/Grid/ArmyHelp");
+        Assert.Equal("This will break your protection. Go on?", Text(mRoot, "TipAndWraning/DialogView/Center/Lab_Content"));
         Client.Instance.ClientSender.SendTaskList();
-        Assert.Equal(MessageCode.QUEST_LIST, NextRequest().Item1);
+        Assert.Equal(MessageCode.QUEST_LIST, NextRequest(out _));
 
-        Tap("TipAndWraning/DialogView/Center/Btn_Ok");
-        (short id, byte[] body) = NextRequest();
-        Assert.Equal(MessageCode.QueryAssistanceRsp, id);
+        Tap(mRoot, "TipAndWraning/DialogView/Center/Btn_Ok");
+        Assert.Equal(MessageCode.QueryAssistanceRsp, NextRequest(out byte[] body));
         Assert.Equal(10002, UnitySocket.Deserialize<QueryAssistanceReq>(body).uid);
     }
 
@@ -164,23 +104,23 @@ public class MapOperateTests : IDisposable
     public void WarehouseShowsTheDepotReplyAndGraysStoreWhileTheCooldownRuns()
     {
         Assert.Contains("Warehouse", Menu(598, 603));
-        Tap("Pupop/MapOperateView/Grid/Warehouse");
+        Tap(mRoot, "Pupop/MapOperateView/Grid/Warehouse");
         Transform view = mRoot.Find("Pupop/AlliancePSResourceView/Center/Bg");
-        Assert.Equal(MessageCode.AskAllianceDepotReq, NextRequest().Item1);
+        Assert.Equal(MessageCode.AskAllianceDepotReq, NextRequest(out _));
 
         AllianceDepotInfo depot = new AllianceDepotInfo { time = DatabaseManager.SysTime - 600 };
         depot.info.Add(new FinanceInfo { type = 1, value = 120000 });
         depot.info.Add(new FinanceInfo { type = 2, value = 80000 });
         depot.info.Add(new FinanceInfo { type = 3, value = 45000 });
         depot.info.Add(new FinanceInfo { type = 4, value = 15000 });
-        Reply(Opcode.S2C_ALLIANCE_DEPOT_RES, new AskAllianceDepotRes { info = depot }, () => ("" + view.Find("Lab_Capacity").GetComponent<UILabel>().text).Contains("/"));
+        Reply(Opcode.S2C_ALLIANCE_DEPOT_RES, new AskAllianceDepotRes { info = depot }, () => ("" + Text(view, "Lab_Capacity")).Contains("/"));
 
-        Assert.Equal("Capacity: 260000/5000000", view.Find("Lab_Capacity").GetComponent<UILabel>().text);
-        Assert.Equal(new[] { "120K", "80K", "45K", "15K" }, new[] { "SpawnItem", "EmbryoItem", "PowerItem", "GasItem" }.Select(n => view.Find("Grid/" + n + "/Num").GetComponent<UILabel>().text));
+        Assert.Equal("Capacity: 260000/5000000", Text(view, "Lab_Capacity"));
+        Assert.Equal(new[] { "120K", "80K", "45K", "15K" }, new[] { "SpawnItem", "EmbryoItem", "PowerItem", "GasItem" }.Select(n => Text(view, "Grid/" + n + "/Num")));
         UISprite store = view.Find("ButtomBg/Btn_Store").GetComponent<UISprite>();
         Assert.Equal("Btn_gray", store.spriteName);
         Assert.False(UICamera.Tap(store.gameObject));
-        Assert.Equal("00:50:00", view.Find("ButtomBg/TimeObj/Lab_Time").GetComponent<UILabel>().text);
+        Assert.Equal("00:50:00", Text(view, "ButtomBg/TimeObj/Lab_Time"));
 
         DatabaseManager.SysTime += 3000;
         TimerManager.instance.Update(1f);

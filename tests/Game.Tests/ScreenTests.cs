@@ -33,17 +33,8 @@ public class ProbeView : View
 }
 
 [Collection("Engine")]
-public class ScreenTests
+public class ScreenTests : TestGame
 {
-    private Transform mRoot;
-
-    public ScreenTests()
-    {
-        Engine.Reset();
-        mRoot = new GameObject("UIRoot").transform;
-        UIManager.Instance = new UIManager(mRoot);
-    }
-
     [Fact]
     public void ViewOpenedByNameRunsItsLifecycleUnderItsLayer()
     {
