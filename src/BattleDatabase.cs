@@ -9,6 +9,11 @@ public class BattleDatabase
 {
     private Dictionary<string, BattleData> mBattleDatas = new Dictionary<string, BattleData>();
 
+    public ICollection<BattleData> BattleDatas
+    {
+        get { return mBattleDatas.Values; }
+    }
+
     /// <summary>
     /// Adds the march, or moves the one with its id.
     /// </summary>

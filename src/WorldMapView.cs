@@ -1,9 +1,11 @@
+using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
-/// The world map: a camera looking down on the tiles, the touch collider its rays hit, and the
-/// SceneController that pans and zooms it, starting over the player's city. A click takes the
-/// tile under the pointer.
+/// The world map: a camera looking down on the tiles, the touch collider its rays hit, the
+/// SceneController that pans and zooms it, starting over the player's city, and a MapArmy for each
+/// march. A click takes the march or else the tile under the pointer, and opens MapOperate's menu
+/// for it.
 /// </summary>
 [UI(Layer = UILayer.Scene)]
 public class WorldMapView : View, IMessage
@@ -25,6 +27,11 @@ public class WorldMapView : View, IMessage
 
     /// <summary>The menu of the tiles clicked.</summary>
     private MapOperate mapOperate = new MapOperate();
+
+    /// <summary>The marches on the map, by BattleData id.</summary>
+    private Dictionary<string, MapArmy> mArmies = new Dictionary<string, MapArmy>();
+
+    private int mFollowTimer;
 
     protected override void Start()
     {
@@ -55,16 +62,27 @@ public class WorldMapView : View, IMessage
     protected override void Enable(params object[] data)
     {
         Message.instance.Add(MsgCMD.MapJumpPos, this);
+        Message.instance.Add(MsgCMD.BattleQueue, this);
+        RefreshArmies();
+        // A view's per-frame work runs on a short timer (as in DNASchoolView): the open march menu follows its march.
+        mFollowTimer = TimerManager.instance.Add(FollowArmy, 0.02f, int.MaxValue);
     }
 
     protected override void Dormancy()
     {
         Message.instance.Remove(MsgCMD.MapJumpPos, this);
+        Message.instance.Remove(MsgCMD.BattleQueue, this);
+        TimerManager.instance.Remove(mFollowTimer);
     }
 
-    /// <summary>MsgCMD.MapJumpPos (x, y): the camera goes over that tile.</summary>
+    /// <summary>MsgCMD.MapJumpPos (x, y): the camera goes over that tile. MsgCMD.BattleQueue: the marches changed.</summary>
     public void RecvMsg(int cmd, params object[] data)
     {
+        if (cmd == MsgCMD.BattleQueue)
+        {
+            RefreshArmies();
+            return;
+        }
         Vector3 point = Vector3.zero;
         HexUtils.GridToWorld((int)data[0], (int)data[1], out point.x, out point.z);
         mSceneController.Point = point;
@@ -75,12 +93,75 @@ public class WorldMapView : View, IMessage
     {
         Vector3 screenPos = Input.touchCount > 0 ? (Vector3)Input.GetTouch(0).position : Input.mousePosition;
         Vector3 pos;
+        RaycastHit hit;
         if (type == SceneControllerBase.MouseEvent.Click && MapUtils.GetClickPosition(mCamera, screenPos, out pos, mTouchCollider.name, RayDistance, 1 << MapLayer))
         {
+            // A tile's menu takes the place of a march's.
+            mapOperate.SetArmy(null);
             int x, y;
             HexUtils.WorldToGrid(pos.x, pos.z, out x, out y);
             clickMapData = DatabaseManager.MapDatabase.GetMapData(x, y, true);
-            mapOperate.SetMap(clickMapData);
+            if (clickMapData.type == eMapType.None && DatabaseManager.MapDatabase.IsBlackLand(x, y))
+            {
+                mapOperate.CheckBlackLandLimit(x, y);
+            }
+            else if (clickMapData.type == eMapType.None)
+            {
+                mapOperate.SetMoveCity(x, y);
+            }
+            else if (DatabaseManager.WorldMapDatabase.isCrossServer)
+            {
+                mapOperate.CrossOperate(clickMapData);
+            }
+            else
+            {
+                mapOperate.SetMap(clickMapData);
+            }
+        }
+        else if (type == SceneControllerBase.MouseEvent.Click && Physics.Raycast(mCamera.ScreenPointToRay(screenPos), out hit, RayDistance, 1 << MapLayer))
+        {
+            // A march stands above the ground, so its collider takes the ray first.
+            mapOperate.SetArmy(hit.collider.GetComponent<MapArmy>());
+        }
+    }
+
+    /// <summary>A MapArmy for each march that BattleDatabase holds; those of marches gone are dropped.</summary>
+    void RefreshArmies()
+    {
+        List<string> gone = new List<string>(mArmies.Keys);
+        foreach (BattleData battle in DatabaseManager.BattleDatabase.BattleDatas)
+        {
+            MapArmy army;
+            if (!mArmies.TryGetValue(battle.id, out army))
+            {
+                GameObject go = new GameObject(battle.id);
+                go.layer = MapLayer;
+                go.transform.SetParent(transform, false);
+                go.AddComponent<BoxCollider>();
+                army = mArmies[battle.id] = go.AddComponent<MapArmy>();
+            }
+            army.battleData = battle;
+            gone.Remove(battle.id);
+        }
+        foreach (string id in gone)
+        {
+            Object.Destroy(mArmies[id].gameObject);
+            mArmies.Remove(id);
+        }
+    }
+
+    /// <summary>While a march's menu is open the camera stays over the march; once it closes, the march is let go.</summary>
+    void FollowArmy(int count)
+    {
+        Vector3 point = mSceneController.Point;
+        if (!UIManager.Instance.IsShowView("MapOperateView"))
+        {
+            mapOperate.SetArmy(null);
+        }
+        else if (mapOperate.CheckArmy(ref point))
+        {
+            mSceneController.Point = point;
+            mSceneController.SetCameraPosition(false);
         }
     }
 }

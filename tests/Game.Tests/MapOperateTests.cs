@@ -12,7 +12,7 @@ public class MapOperateTests : TestGame
     /// The player 10001 of alliance a-77, castle level 10 with a Horn Hall, city at (600, 600); the
     /// map around it from a map reply; the client connected to a test server.
     /// </summary>
-    public MapOperateTests() : base("AlliancePSResourceView")
+    public MapOperateTests() : base("AlliancePSResourceView", "MapOperateView", WindowName.WorldMapView)
     {
         DatabaseManager.SysTime = 1714564800;
         DatabaseManager.PlayerDatabase.Player = new Player { uid = 10001, posX = 600, posY = 600, allianceId = "a-77" };
@@ -42,6 +42,24 @@ public class MapOperateTests : TestGame
     {
         UIManager.Instance.HideView("MapOperateView");
         mMapOperate.SetMap(DatabaseManager.MapDatabase.GetMapData(x, y, true));
+        return Entries();
+    }
+
+    /// <summary>Clicks the middle of the screen with the world map over tile (x, y); the menu's entries, null when none opened.</summary>
+    private string[] Click(int x, int y)
+    {
+        UIManager.Instance.HideView("MapOperateView");
+        UIManager.Instance.ShowView(WindowName.WorldMapView);
+        Message.instance.Send(MsgCMD.MapJumpPos, x, y);
+        Input.SetMouse(new Vector3(640f, 360f, 0f), true);
+        Engine.Frame();
+        Input.SetMouse(new Vector3(640f, 360f, 0f), false);
+        Engine.Frame();
+        return Entries();
+    }
+
+    private string[] Entries()
+    {
         if (!UIManager.Instance.IsShowView("MapOperateView"))
         {
             return null;
@@ -126,5 +144,47 @@ public class MapOperateTests : TestGame
         TimerManager.instance.Update(1f);
         Assert.Equal("Btn_blue", store.spriteName);
         Assert.False(view.Find("ButtomBg/TimeObj").gameObject.activeSelf);
+    }
+
+    [Fact]
+    public void ClickOnAnEmptyTileOpensTheMoveMenuOrInTheBlackLandItsOwn()
+    {
+        Assert.Equal(new[] { "RadomMove", "TransferDoor", "MoveCity", "Cancel", "ShipFly", "DeploySiege", "AllianceShipFly" }, Click(608, 600));
+        Assert.Equal(new[] { "DeploySiege", "MoveCity", "TransferDoor", "BlackTransfer", "AllianceShipFly", "WarShipFly", "Cancel", "ShipFly" }, Click(599, 600));
+    }
+
+    [Fact]
+    public void ClickOnAnotherServersTileOpensTheCrossServerMenu()
+    {
+        Reply(Opcode.S2C_PLAYERCHANGE_LOGIN_RES, new MigrateLoginRes { result = new Result(), zoneid = 2, endtime = DatabaseManager.SysTime + 3600 }, () => DatabaseManager.WorldMapDatabase.isCrossServer);
+        DatabaseManager.MapDatabase.SetUser(User(30001, 120, 130, "c-5"));
+
+        Assert.Equal(new[] { "LordDetails", "Investigation", "Attack", "SiegeAttackCastle", "DeclareWar", "ResourceTransport", "Cancel", "ShipFly" }, Click(120, 130));
+        Assert.Contains("CrossMoveCity", Click(121, 130));
+    }
+
+    [Fact]
+    public void ClickOnAMarchOpensItsMenuAndTheMapFollowsItUntilTheMenuCloses()
+    {
+        GoForBattleInfo march = new GoForBattleInfo { gfbID = Bytes("march-1"), start = new Position { x = 600, y = 600 }, end = new Position { x = 602, y = 600 }, eventType = (int)BattleEvent.Resource_Go,
+            gather = new MarchUser { uid = 10001, gid = Bytes("a-77") }, startTime = DatabaseManager.SysTime - 50, endTime = DatabaseManager.SysTime + 50 };
+        UIManager.Instance.ShowView(WindowName.WorldMapView);
+        Reply(Opcode.S2C_BATTLE_STATUE_RES, new MarchInfoPush { info = march }, () => mRoot.GetComponentInChildren<MapArmy>() != null);
+
+        // Half way, the march stands over tile (601, 600).
+        Assert.Equal(new[] { "ArmyDetails", "Recall" }, Click(601, 600));
+        SceneController map = mRoot.GetComponentInChildren<SceneController>();
+        DatabaseManager.SysTime += 20;
+        Engine.Frame();
+        TimerManager.instance.Update(0.02f);
+        Assert.Equal(601.4f, map.Point.x, 3);
+
+        // A tile's menu takes its place: the map stays over that tile.
+        Click(599, 600);
+        Vector3 tile = map.Point;
+        DatabaseManager.SysTime += 20;
+        Engine.Frame();
+        TimerManager.instance.Update(0.02f);
+        Assert.Equal(tile, map.Point);
     }
 }
