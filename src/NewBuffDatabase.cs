@@ -68,9 +68,8 @@ public class NewBuffDatabase
             }
             else
             {
-                // A first buff of a type starts from value 0, so negating it for actEffect 2 still
-                // leaves 0.
-                cur = new NewBuffData(data.config, 0);
+                // A first buff of a type starts from its actValue, negated for actEffect 2.
+                cur = new NewBuffData(data.config, data.config.actValue);
                 if (data.config.actEffect == 2)
                 {
                     cur.value *= -1;
@@ -88,9 +87,9 @@ public class NewBuffDatabase
         NewBuffData cur;
         if (data != null && curHaveBuffData.TryGetValue(data.buffType, out cur))
         {
-            // Always subtracts actValue, whatever actEffect is; the entry is dropped once the
-            // total reaches exactly 0.
-            cur.value -= data.config.actValue;
+            // Takes back what adding gave (actValue, negated for actEffect 2); the entry is dropped
+            // once the total reaches exactly 0.
+            cur.value -= data.config.actEffect == 2 ? -data.config.actValue : data.config.actValue;
             if (cur.value != 0)
             {
                 curHaveBuffData[cur.buffType] = cur;

@@ -39,4 +39,27 @@ public class DatabaseRulesTests
         pve.CurrGateIndex = 3;
         Assert.Null(pve.GetCurrGate());
     }
+
+    [Fact]
+    public void ResearchBonusesCountFromTheFirstAndComeOffAgain()
+    {
+        NewBuffDatabase buffs = DatabaseManager.NewBuffDatabase;
+        buffs.RefreshTechBuff(1);
+        Assert.Equal(110, buffs.GetActTypeValue((eNewBuff)1, 100), 3);
+        buffs.RefreshTechBuff(3);
+        Assert.Equal(120, buffs.GetActTypeValue((eNewBuff)1, 100), 3);
+        buffs.RefreshTechBuff(4);
+        Assert.Equal(90, buffs.GetActTypeValue((eNewBuff)3, 100, false), 3);
+
+        buffs.RemoveBuffInfo(1);
+        buffs.RemoveBuffInfo(3);
+        buffs.RemoveBuffInfo(4);
+        Assert.Empty(buffs.curHaveBuffData);
+    }
+
+    [Fact]
+    public void HeroLevelSpendsEachLevelsCostInTurn()
+    {
+        Assert.Equal(3, DatabaseManager.HeroDatabase.GetHeroLevel(300, 1));
+    }
 }
