@@ -76,9 +76,11 @@ public class ConnectLogic
         UIManager.Dialog(string.Empty, LanguageManager.Instance.GetLanguage(key), LanguageManager.Instance.GetLanguage(WordData.BtnOtherLogin), ReLogin, true);
     }
 
+    /// <summary>Logs in again; the screens start afresh, the login reply opening the main ones.</summary>
     public void ReLogin()
     {
         Clear();
+        UIManager.Instance.Clear();
         Login();
     }
 

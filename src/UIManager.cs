@@ -105,6 +105,23 @@ public class UIManager : INotifier
         return mShown.Contains(name);
     }
 
+    /// <summary>Closes and destroys every screen, so that each is made again (its Start runs again) when it next opens.</summary>
+    public void Clear()
+    {
+        foreach (string name in mShown.ToArray())
+        {
+            HideView(name);
+        }
+        foreach (View view in mViews.Values)
+        {
+            view.Destroy();
+        }
+        mViews.Clear();
+        mLink.Clear();
+        // The copies given back to the pool lie in the screens and go with them.
+        PoolManager.Instance = new PoolManager();
+    }
+
     public void RemoveLinkContentByName(string name)
     {
         mLink.Remove(name);

@@ -71,9 +71,12 @@ public class ChangeLanguageViewTests : TestGame
     }
 
     [Fact]
-    public void OkKeepsTheSavedLanguageAndSavesAnotherAndLogsInAgain()
+    public void OkKeepsTheSavedLanguageAndSavesAnotherAndLogsInAgainWithTheScreensAfresh()
     {
-        new GameObject("GameMain").AddComponent<GameMain>().connectLogic = new ConnectLogic();
+        GameMain main = new GameObject("GameMain").AddComponent<GameMain>();
+        main.connectLogic = new ConnectLogic();
+        // Only its login is used: frames don't start it.
+        main.enabled = false;
         string settings = Path.Combine(AppContext.BaseDirectory, "Resources", "Settings.json");
         string shipped = File.ReadAllText(settings);
         TcpListener server = new TcpListener(IPAddress.Loopback, 0);
@@ -94,6 +97,12 @@ public class ChangeLanguageViewTests : TestGame
             Assert.Equal("确定", LanguageManager.Instance.GetLanguage("OK"));
             using TcpClient client = server.AcceptTcpClient();
             Assert.Equal(MessageCode.LOGIN_ACCOUNT, ReadFrame(client.GetStream(), out _));
+
+            // The relogin starts the screens afresh: the screen made before shows the new language.
+            Engine.Frame();
+            UIManager.Instance.ShowView("ChangeLanguageView");
+            Assert.Equal("语言", Text(mRoot, "Secondary/ChangeLanguageView/Top/Lbl_Title"));
+            Assert.Equal("确定", Text(mRoot, "Secondary/ChangeLanguageView/Bottom/Btn_Enter/Label"));
         }
         finally
         {
