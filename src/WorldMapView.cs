@@ -64,7 +64,8 @@ public class WorldMapView : View, IMessage
         Message.instance.Add(MsgCMD.MapJumpPos, this);
         Message.instance.Add(MsgCMD.BattleQueue, this);
         RefreshArmies();
-        // A view's per-frame work runs on a short timer (as in DNASchoolView): the open march menu follows its march.
+        // A view's per-frame work runs on a short timer (as in DNASchoolView): the open march menu
+        // follows its march.
         mFollowTimer = TimerManager.instance.Add(FollowArmy, 0.02f, int.MaxValue);
     }
 
