@@ -29,11 +29,21 @@ public class MapDatabase
     }
 
     /// <summary>
-    /// Asks the server for the tiles around (x, y).
+    /// Asks the server for the tiles around tile (x, y).
     /// </summary>
-    public void ReqsMapData(float x, float y)
+    public void ReqsMapData(int x, int y)
     {
-        Client.Instance.ClientSender.QueryMapInfo((int)x, (int)y, REQS_RANGE);
+        Client.Instance.ClientSender.QueryMapInfo(x, y, REQS_RANGE);
+    }
+
+    /// <summary>
+    /// Asks the server for the tiles around the tile under the ground point (x, z).
+    /// </summary>
+    public void ReqsMapData(float x, float z)
+    {
+        int tileX, tileY;
+        HexUtils.WorldToGrid(x, z, out tileX, out tileY);
+        ReqsMapData(tileX, tileY);
     }
 
     /// <summary>

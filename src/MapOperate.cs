@@ -557,7 +557,7 @@ public class MapOperate
         if (now - reqsTime > 15)
         {
             reqsTime = now;
-            // The world coordinates are passed as they are, with no conversion to grid cells here.
+            // The march's ground point: ReqsMapData asks for the tiles around the tile under it.
             DatabaseManager.MapDatabase.ReqsMapData(pos.x, pos.z);
         }
 

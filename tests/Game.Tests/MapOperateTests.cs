@@ -164,7 +164,7 @@ public class MapOperateTests : TestGame
     }
 
     [Fact]
-    public void ClickOnAMarchOpensItsMenuAndTheMapFollowsItUntilTheMenuCloses()
+    public void ClickOnAMarchOpensItsMenuAndTheMapFollowsItAndItsTilesUntilTheMenuCloses()
     {
         GoForBattleInfo march = new GoForBattleInfo { gfbID = Bytes("march-1"), start = new Position { x = 600, y = 600 }, end = new Position { x = 602, y = 600 }, eventType = (int)BattleEvent.Resource_Go,
             gather = new MarchUser { uid = 10001, gid = Bytes("a-77") }, startTime = DatabaseManager.SysTime - 50, endTime = DatabaseManager.SysTime + 50 };
@@ -178,6 +178,12 @@ public class MapOperateTests : TestGame
         Engine.Frame();
         TimerManager.instance.Update(0.02f);
         Assert.Equal(601.4f, map.Point.x, 3);
+        // After 15 s the tiles around the march's tile are asked for.
+        Engine.Frame(15f);
+        TimerManager.instance.Update(0.02f);
+        Assert.Equal(MessageCode.QUERYMAPINFO, NextRequest(out byte[] body));
+        Position centre = UnitySocket.Deserialize<QueryMapInfo>(body).center;
+        Assert.Equal((601, 600), (centre.x, centre.y));
 
         // A tile's menu takes its place: the map stays over that tile.
         Click(599, 600);
