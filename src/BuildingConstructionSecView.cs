@@ -148,6 +148,7 @@ public class BuildingConstructionSecView : View
     {
         gridData = DatabaseManager.BuildingDatabase.gridData;
         string icon = ConfigManager.Instance.GetConfig<ArtsConfig>(buildingConfig.res).pathWithName;
+        isCanBuild = true;
         RemoveCondition();
         InitData();
     }
@@ -460,7 +461,7 @@ public class BuildingConstructionSecView : View
 
 
         // 钻石
-        if ((int)DatabaseManager.FarmerDatabase.freeFarmerNum > SelectNum && MathUtil.CheckUpDiamond(costDiamond))
+        if ((int)DatabaseManager.FarmerDatabase.freeFarmerNum >= SelectNum && MathUtil.CheckUpDiamond(costDiamond))
         {
             DatabaseManager.BuildingDatabase.ReqsBuildRef(BuildRequestCommand.BuildImmediate, gridData.Num, buildingConfig, 0);
         }

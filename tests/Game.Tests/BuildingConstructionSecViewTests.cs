@@ -118,6 +118,32 @@ public class BuildingConstructionSecViewTests : TestGame
     }
 
     [Fact]
+    public void BuildWorksOnceTheWoodComesInAndImmediateBuildTakesEveryFreeFarmer()
+    {
+        DatabaseManager.PlayerDatabase.SetPropertys(new List<FinanceInfo> { new FinanceInfo { type = 2, value = 100 } });
+        Transform view = Open(11801);
+        Assert.Equal("Btn_gray", Sprite(view, "Bottom/Btn_LevelUp"));
+        // The wood comes in while an alert lies over the screen; closing it refreshes the screen.
+        UIManager.AlertView("wood", 260);
+        DatabaseManager.PlayerDatabase.SetPropertys(new List<FinanceInfo> { new FinanceInfo { type = 2, value = 120000 } });
+        UIManager.Instance.Back();
+        Assert.Equal("Btn_blue", Sprite(view, "Bottom/Btn_LevelUp"));
+        Tap(view, "Bottom/Btn_LevelUp");
+        Assert.Equal(MessageCode.BUILDREF, NextRequest(out byte[] body));
+        Assert.Equal((int)BuildRequestCommand.Build, UnitySocket.Deserialize<BuildingReq>(body).option);
+
+        view = Open(11801);
+        for (int i = 0; i < 4; i++)
+        {
+            Tap(view, "Bottom/Spr_FarmerBar/Slider_Bar/Btn_Add");
+        }
+        Assert.Equal("6/10", Text(view, "Bottom/Spr_FarmerBar/Slider_Bar/Lab_Num"));
+        Tap(view, "Bottom/Btn_LevelUpQuick");
+        Assert.Equal(MessageCode.BUILDREF, NextRequest(out body));
+        Assert.Equal((int)BuildRequestCommand.BuildImmediate, UnitySocket.Deserialize<BuildingReq>(body).option);
+    }
+
+    [Fact]
     public void ImmediateCostAddsItemPricesToTheDiamondsOfTheSpedUpTimeAndResources()
     {
         // Talents 0.05 + 0.1 and the worn piece's 0.05: 1800 s less 20% is 1440 s, 24 diamonds;
