@@ -46,6 +46,8 @@ public class ChangeLanguageView : View, IMessage
         // This is registered on every enable and removed in Dormancy, so at most one registration
         // is live while the view is visible.
         Message.instance.Add((int)GameMessage.MSG_CONFIRM_CHANGELANGUAGE, this);
+        LanguageDatabase.ChangeLanguageID = null;
+        LanguageDatabase.Changelanguage = null;
         ShowlanguageItem();
     }
 
@@ -100,8 +102,8 @@ public class ChangeLanguageView : View, IMessage
 
         string mCurChangeLanguage = PlayerPrefs.GetString("language");
         string mCurChangelanguageIndex = PlayerPrefs.GetString("languageIndex");
-        // If the chosen id matches the saved index, nothing is applied and no relogin happens.
-        if (LanguageDatabase.ChangeLanguageID == mCurChangelanguageIndex)
+        // If nothing was chosen, or the chosen id matches the saved index, nothing is applied and no relogin happens.
+        if (string.IsNullOrEmpty(LanguageDatabase.ChangeLanguageID) || LanguageDatabase.ChangeLanguageID == mCurChangelanguageIndex)
         {
             return;
         }

@@ -88,6 +88,13 @@ public class ChangeLanguageViewTests : TestGame
             Tap("Top/Scroll View/Grid/1");
             Tap("Bottom/Btn_Enter");
             Assert.False(server.Pending());
+            // A choice left by Back is not applied on the next open.
+            Tap("Top/Scroll View/Grid/2/Sprite");
+            Tap("Top/Btn_Back");
+            Open("en", "1");
+            Tap("Bottom/Btn_Enter");
+            Assert.False(server.Pending());
+            Assert.Equal("en", PlayerPrefs.GetString("language"));
             Assert.Equal("OK", LanguageManager.Instance.GetLanguage("OK"));
 
             Tap("Top/Scroll View/Grid/2/Sprite");
