@@ -3,6 +3,7 @@ using Dragon;
 using System;
 using System.Reflection;
 using System.Collections.Generic;
+using System.Globalization;
 
 public class ClientReceiver
 {
@@ -147,12 +148,12 @@ public class ClientReceiver
         ClientStatueRes proto = UnitySocket.Deserialize<ClientStatueRes>(data);
         if (proto != null)
         {
-            // A null result, or a result with a nonzero number, both take the error branch.
+            // A result with a nonzero number takes the error branch; a null result is ignored.
             if (proto.result != null && proto.result.no == 0)
             {
                 DatabaseManager.PlayerDatabase.SetPlayerStates(proto.info);
             }
-            else
+            else if (proto.result != null)
             {
                 ErrorCode(proto.result.no);
             }
@@ -226,7 +227,7 @@ public class ClientReceiver
             // The server time string must match exactly "yyyy-MM-dd HH:mm:ss", for example
             // "2020-01-31 08:05:09"; any other format makes ParseExact throw, and the rest of the
             // login setup is then skipped.
-            DatabaseManager.ServerTime = DateTime.ParseExact(GameUtils.BytesToString(proto.timestr), "yyyy-MM-dd HH:mm:ss", null);
+            DatabaseManager.ServerTime = DateTime.ParseExact(GameUtils.BytesToString(proto.timestr), "yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
             // The local server clock starts ticking from the parsed time; later steps such as the
             // upload cooldown are computed from ServerTime.
             DatabaseManager.StartUpdateServerTime();
