@@ -297,6 +297,7 @@ public class EquipmentDecomposeView : View, IMessage
     protected override void Dormancy()
     {
         ClearData();
+        isDecomposeComplete = true;
         Message.instance.Remove((int)EventID.Net_Msg_Recv_SplitEquipmentResp, this);
         TaskSkipLogic.Instance.IsCloseHand = false;
     }
@@ -451,12 +452,12 @@ public class EquipmentDecomposeView : View, IMessage
         string cancel = LanguageManager.Instance.GetLanguage("ALLIANCE_MAIN_MSG_21");
         UIManager.DialogCallBack confirmCallBack = delegate ()
         {
-            // Marks the request pending; InitData skips rebuilding until RecvMsg sets this back to
-            // true.
+            // Marks the request pending; InitData skips rebuilding until RecvMsg or Dormancy sets
+            // this back to true.
             isDecomposeComplete = false;
-            // The list is handed over by reference, so changes to the selection before the send
-            // goes out also change what is sent.
-            DatabaseManager.EquipmentDatabase.DecomposeEquipList = mDecomposeEquipIDList;
+            // A copy is handed over, so the reply takes off what was sent even after the view
+            // closed and cleared its selection.
+            DatabaseManager.EquipmentDatabase.DecomposeEquipList = new List<int>(mDecomposeEquipIDList);
             Client.Instance.ClientSender.SplitEquipmentReq();
         };
 

@@ -66,6 +66,23 @@ public class EquipmentDecomposeViewTests : TestGame
     }
 
     [Fact]
+    public void ClosedBeforeTheReplyTheViewListsWhatIsLeftWhenItOpensAgain()
+    {
+        Tap(mView, "Center/DecomposableScroll/0/1002");
+        Tap(mView, "Bottom/BtnDecompose");
+        Tap(Dialog, "Center/Btn_Ok");
+        Assert.Equal(MessageCode.SplitEquipmentReq, NextRequest(out _));
+        Tap(mView, "Top/Btn_Back");
+
+        Reply(Opcode.S2C_SPLIT_EQUIPMENT_RES, new SplitEquipmentRes { result = new Result() }, () => DatabaseManager.EquipmentDatabase.GetEquipListByType(0).Count == 3);
+        UIManager.Instance.ShowView("EquipmentDecomposeView");
+        Assert.Equal(new[] { "1001", "1003", "1005" }, Grid("Center/DecomposableScroll/0"));
+        Assert.Empty(Grid("Center/DecomposedScroll/1"));
+        Tap(mView, "Center/DecomposableScroll/0/1003");
+        Assert.Equal(new[] { "1003" }, Grid("Center/DecomposedScroll/1"));
+    }
+
+    [Fact]
     public void CancelSendsNothing()
     {
         Tap(mView, "Center/DecomposableScroll/0/1003");
