@@ -209,7 +209,7 @@ public class GiftDatabase
         {
             GiftData data = new GiftData();
 
-            // An entry here can be null when the server sent an id missing from the gift table.
+            // Entries are never null, since SetGiftList skips ids missing from the gift table.
             data.SetData(giftcfglist[i], platform,timelist[i]);
 
             giothetlist.Add(data);
@@ -254,14 +254,17 @@ public class GiftDatabase
             //会员福利礼包
             else if (temp[i].giftConfig.order == 14)
             {
-                // With no player gifts the first order 14 pack found is added and the loop ends,
-                // so later entries are skipped.
+                // With no player gifts only the first order 14 pack found is added, and later
+                // entries are still checked.
                 if (giftcfglist.Count == 0)
                 {
-                    data.SetData(temp[i].giftConfig, platform);
+                    if (c++ == 0)
+                    {
+                        data.SetData(temp[i].giftConfig, platform);
 
-                    giothetlist.Add(data);
-                    break;
+                        giothetlist.Add(data);
+                    }
+                    continue;
                 }
                 for (int j = 0; j < giftcfglist.Count; j++)
                 {
@@ -322,7 +325,12 @@ public class GiftDatabase
 
         for (int i = 0; i < list.Count; i++)
         {
-            giftcfglist.Add(GetGiftConfig(list[i].id));
+            GiftConfig giftCfg = GetGiftConfig(list[i].id);
+            if (giftCfg == null)
+            {
+                continue;
+            }
+            giftcfglist.Add(giftCfg);
             timelist.Add(list[i].time);
         }
         // Message 8026 is sent only after both lists are rebuilt, so listeners read the new data.
@@ -529,11 +537,12 @@ public class GiftDatabase
             // Only the last instance kept in gameObject is destroyed here.
             GameObject.DestroyImmediate(gameObject);
         }
-        // effectList is not emptied here, so later calls still see destroyed entries.
+        // effectList is emptied here, so later calls do not see destroyed entries.
         for (int i = 0; i < effectList.Count; i++)
         {
             GameObject.DestroyImmediate(effectList[i].gameObject);
         }
+        effectList.Clear();
     }
 
     /// <summary>

@@ -78,6 +78,12 @@ public class GiftBagDetailsViewTests : TestGame, IMessage
         Assert.Equal("$14.97", before);
         Assert.Equal("$4.99", now);
         Assert.Equal(before + "            " + now, Text(view, "Container/Btn_Buy/Lab_Price"));
+
+        // A pack on offer that this client's table lacks leaves the prices as they were.
+        UserRechargeGiftInfoRes gifts = new UserRechargeGiftInfoRes();
+        gifts.gifts.Add(new GiftMapInfo { id = 1999, time = 86400 });
+        Reply(Opcode.S2C_RECHARGE_GIFT_INFO_RES, gifts, () => !DatabaseManager.GiftDatabase.HasPurchaseNewsGift(1002));
+        Assert.Equal(before + "            " + now, Text(Open(1001), "Container/Btn_Buy/Lab_Price"));
     }
 
     [Fact]
