@@ -407,6 +407,7 @@ public class MapOperate
         BattleData battle = army.battleData;
         if (battle == null)
         {
+            this.army = null;
             return;
         }
 
@@ -424,11 +425,13 @@ public class MapOperate
             MapData mapData = DatabaseManager.MapDatabase.GetMapData(posX, posY,false);
             if (mapData == null)
             {
+                this.army = null;
                 return;
             }
             MapAllianceData alliance = mapData.mapAlliance;
             if (alliance == null)
             {
+                this.army = null;
                 return;
             }
             DatabaseManager.AllianceBuildDatabase.SetSelectBuildInfo(mapData);
@@ -797,11 +800,11 @@ public class MapOperate
 
             case eMapOperate.Investigation://侦察
                 // On another server, a center city ignores scouting, and scouting needs the server
-                // info check to pass. Both tile lookups here assume the tile data exists.
+                // info check to pass. The tile lookup for a tapped tile assumes the tile data exists.
                 if (DatabaseManager.WorldMapDatabase.isCrossServer)
                 {
                     mapData = DatabaseManager.MapDatabase.GetMapData(posX, posY,false);
-                    if(mapData.type==eMapType.CenterCity)
+                    if(mapData != null && mapData.type==eMapType.CenterCity)
                     {
                         return;
                     }
@@ -830,6 +833,10 @@ public class MapOperate
 
             case eMapOperate.Attack://攻击
                 mapData = DatabaseManager.MapDatabase.GetMapData(posX, posY,false);
+                if (mapData == null)
+                {
+                    break;
+                }
                 // A center city cannot be attacked across servers. The early return keeps the menu
                 // open.
                 if (DatabaseManager.WorldMapDatabase.isCrossServer)
@@ -1124,7 +1131,7 @@ public class MapOperate
                         }
                         else
                         {
-                            UIManager.Instance.ShowView("MassTimeView", mapData.posX, mapData.posY);
+                            UIManager.Instance.ShowView("MassTimeView", posX, posY);
                         }
                     });
                     UIManager.Dialog(string.Empty, description, LanguageManager.Instance.GetLanguage("OK"), determineCallBack, LanguageManager.Instance.GetLanguage("ALLIANCE_MAIN_MSG_21"), cancelCallBack, true);
@@ -1146,7 +1153,7 @@ public class MapOperate
                     }
                     else
                     {
-                        UIManager.Instance.ShowView("MassTimeView", mapData.posX, mapData.posY);
+                        UIManager.Instance.ShowView("MassTimeView", posX, posY);
                     }
                 }
                 break;
@@ -1234,8 +1241,11 @@ public class MapOperate
                 break;
             case eMapOperate.ResourceTransport:
                 mapData = DatabaseManager.MapDatabase.GetMapData(posX, posY,false);
-                // This reads mapUser without a null check, so the tile must be a loaded user tile.
-                Client.Instance.ClientSender.TransportInfoReq(mapData.mapUser.uid);
+                // The request is sent only when the tile is a loaded user tile.
+                if (mapData != null && mapData.mapUser != null)
+                {
+                    Client.Instance.ClientSender.TransportInfoReq(mapData.mapUser.uid);
+                }
                 break;
             case eMapOperate.CrossMoveCity:
                 if (DatabaseManager.WorldMapDatabase.isCrossServer && !DatabaseManager.ItemDatabase.HasItem(1030005))
@@ -1373,7 +1383,10 @@ public class MapOperate
                         // The current siege march is looked up when the player confirms, not when
                         // the menu opened.
                         BattleData mBatttleSiegeData = DatabaseManager.BattleDatabase.GetCurBattleSiege();
-                        Client.Instance.ClientSender.SendCallBackMarch(mBatttleSiegeData.idBytes);
+                        if (mBatttleSiegeData != null)
+                        {
+                            Client.Instance.ClientSender.SendCallBackMarch(mBatttleSiegeData.idBytes);
+                        }
                     },
                     true
                 );

@@ -104,6 +104,31 @@ public class MapOperateTests : TestGame
     }
 
     [Fact]
+    public void MarchToATileNotLoadedLeavesNoMenuBehindAndItsAttackSendsNothing()
+    {
+        // A rally point's move: with its tile not loaded no menu opens, and the tile's menu after it asks for the tile's lord.
+        BattleData move = new BattleData();
+        move.SetData(new GoForBattleInfo { eventType = (int)BattleEvent.AllianceMove, start = new Position(), end = new Position { x = 610, y = 610 }, gather = new MarchUser { uid = 30001 } });
+        MapArmy army = new GameObject("march").AddComponent<MapArmy>();
+        army.battleData = move;
+        mMapOperate.SetArmy(army);
+        Assert.Null(Entries());
+        Menu(596, 600);
+        Tap(mRoot, "Pupop/MapOperateView/Grid/LordDetails");
+        Assert.Equal(MessageCode.QUERYLORDINFO, NextRequest(out byte[] body));
+        Assert.Equal(20001, UnitySocket.Deserialize<QueryLordInfoReq>(body).uid);
+
+        BattleData ship = new BattleData();
+        ship.SetData(new GoForBattleInfo { eventType = (int)BattleEvent.WarShipMove, start = new Position(), end = new Position { x = 610, y = 610 }, gather = new MarchUser { uid = 20001, gid = Bytes("b-12") } });
+        army.battleData = ship;
+        mMapOperate.SetArmy(army);
+        Tap(mRoot, "Pupop/MapOperateView/Grid/Attack");
+        Assert.False(UIManager.Instance.IsShowView("MapOperateView"));
+        Client.Instance.ClientSender.SendTaskList();
+        Assert.Equal(MessageCode.QUEST_LIST, NextRequest(out _));
+    }
+
+    [Fact]
     public void ActionThatBreaksProtectionAsksFirst()
     {
         DatabaseManager.PlayerDatabase.Player.protectTime = DatabaseManager.SysTime + 3600;
