@@ -296,6 +296,8 @@ public class SceneController : SceneControllerBase {
 	public void StopMove() {
 		isChange = false;
 		targetPoint = point;
+		isMoveDistance = false;
+		targetCameraDistance = cameraDistance;
 	}
 
 	/// <summary>
@@ -378,6 +380,7 @@ public class SceneController : SceneControllerBase {
 			}
 			if(touch1.phase == TouchPhase.Began) {
 				isDown = true;
+				oPos0 = touch0.position;
 				oPos1 = touch1.position;
 				Vector2 subtract = touch0.position - touch1.position;
 				// downPos becomes the midpoint between the two fingers, the same center

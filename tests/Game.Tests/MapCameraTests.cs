@@ -123,5 +123,18 @@ public class MapCameraTests : TestGame
 
         // The fingers spread 40 pixels: the distance shrinks by 40 times the step 0.05.
         Assert.Equal(18f, mMap.CameraDistance, 3);
+        Input.SetTouches(new Touch(new Vector2(520f, 360f), Vector2.zero, TouchPhase.Ended), new Touch(new Vector2(760f, 360f), Vector2.zero, TouchPhase.Ended));
+        Frames(1);
+
+        // A second finger put down after a one-finger drag pinches from where the fingers are.
+        Input.SetTouches(new Touch(new Vector2(640f, 360f), Vector2.zero, TouchPhase.Began));
+        Frames(1);
+        Input.SetTouches(new Touch(new Vector2(540f, 360f), new Vector2(-100f, 0f), TouchPhase.Moved));
+        Frames(1);
+        Input.SetTouches(new Touch(new Vector2(540f, 360f), Vector2.zero, TouchPhase.Stationary), new Touch(new Vector2(740f, 360f), Vector2.zero, TouchPhase.Began));
+        Frames(1);
+        Input.SetTouches(new Touch(new Vector2(520f, 360f), new Vector2(-20f, 0f), TouchPhase.Moved), new Touch(new Vector2(760f, 360f), new Vector2(20f, 0f), TouchPhase.Moved));
+        Frames(1);
+        Assert.Equal(16f, mMap.CameraDistance, 3);
     }
 }
