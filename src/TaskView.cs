@@ -518,10 +518,17 @@ public class TaskView : View, IMessage
             // currentIndex counts thresholds the score has passed (strictly greater), so a score
             // equal to a threshold stays on that segment. Example with thresholds 20,40,60,80,100
             // and score 50: currentIndex = 2, zip = 50/60 ≈ 0.833, minus (60-50)*0.02 = 0.2,
-            // giving about 0.633. A score above the last threshold makes currentIndex equal the
-            // list count and the index goes out of range.
-            zip = (float)currentScore / dailyRewordList[currentIndex].ID;
-            zip -= (dailyRewordList[currentIndex].ID - currentScore) * 0.02f;//修复进度
+            // giving about 0.633. A score above the last threshold fills the bar to the top.
+            if (currentIndex >= dailyRewordList.Count)
+            {
+                currentIndex = dailyRewordList.Count - 1;
+                zip = 1;
+            }
+            else
+            {
+                zip = (float)currentScore / dailyRewordList[currentIndex].ID;
+                zip -= (dailyRewordList[currentIndex].ID - currentScore) * 0.02f;//修复进度
+            }
 
             // Each passed segment adds a full LineHeight and the current one adds a fraction. With
             // LineHeight 70 and the example above: 2*70 + 70*0.633 ≈ 184 pixels.

@@ -83,6 +83,11 @@ public class TaskViewTests : TestGame
         PbTaskInfo info = new PbTaskInfo { score = 80 };
         Reply(Opcode.S2C_QUEST_LIST_RES, info, () => DatabaseManager.TaskDataBase.currentScore == 80);
         Assert.Equal(280, bar.height);
+
+        // A score past the last chest fills the bar.
+        info = new PbTaskInfo { score = 120 };
+        Reply(Opcode.S2C_QUEST_LIST_RES, info, () => DatabaseManager.TaskDataBase.currentScore == 120);
+        Assert.Equal(350, bar.height);
     }
 
     [Fact]
