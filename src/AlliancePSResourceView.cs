@@ -113,19 +113,19 @@ public class AlliancePSResourceView : View, IMessage
                 {
                     case eProperty.Gold://金币
                         totalResourceNum += list[i].value;
-                        SetIconState(sprSpawn, labSpawn, (int)list[i].value);
+                        SetIconState(sprSpawn, labSpawn, list[i].value);
                         break;
                     case eProperty.Wood://木材
                         totalResourceNum += list[i].value;
-                        SetIconState(sprEmbryo, labEmbryo, (int)list[i].value);
+                        SetIconState(sprEmbryo, labEmbryo, list[i].value);
                         break;
                     case eProperty.Stone://石头
                         totalResourceNum += list[i].value;
-                        SetIconState(sprPower, labPower, (int)list[i].value);
+                        SetIconState(sprPower, labPower, list[i].value);
                         break;
                     case eProperty.IronOre://铁矿
                         totalResourceNum += list[i].value;
-                        SetIconState(sprGas, labGas, (int)list[i].value);
+                        SetIconState(sprGas, labGas, list[i].value);
                         break;
                 }
             }

@@ -361,7 +361,7 @@ public class BuildingConstructionSecView : View
         // 计时器 最大计时 int.MaxValue
         if (timeId == -1)
         {
-            timeId = TimerManager.instance.Add(new TimerManager.TimerCallBack(TimeCallBack), 1, (int)int.MaxValue, true);
+            timeId = TimerManager.instance.Add(new TimerManager.TimerCallBack(TimeCallBack), 1, int.MaxValue, true);
         }
     }
 

@@ -159,13 +159,13 @@ public class LanguageItem
         this.obj = obj;
         this.transform = obj.transform;
 
-        Lab_language = ((UILabel)(transform.Find("Lab_language").GetComponent<UILabel>()));
+        Lab_language = transform.Find("Lab_language").GetComponent<UILabel>();
 
-        Spr_ischange = ((UISprite)(transform.Find("Spr_ischange").GetComponent<UISprite>()));
+        Spr_ischange = transform.Find("Spr_ischange").GetComponent<UISprite>();
 
         spr_ChoiceItem = transform.Find("Sprite").gameObject;
 
-        spr_Selected=((Transform)transform.Find("Spr_selected"));
+        spr_Selected=transform.Find("Spr_selected");
 
         Spr_ischange.gameObject.SetActive(false);
         spr_Selected.gameObject.SetActive(false);

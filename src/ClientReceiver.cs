@@ -339,7 +339,7 @@ public class ClientReceiver
             DatabaseManager.ActivityDatabase.SetReveuneTime(proto.taxlast, proto.taxall);
             // The avatar upload cooldown ends icon_refresh_last seconds after the current server
             // time; for example, a value of 300 at 12:00:00 allows an upload again at 12:05:00.
-            DatabaseManager.PlayerDatabase.uploadCoolDown = DatabaseManager.ServerTime.AddSeconds((double)proto.icon_refresh_last);
+            DatabaseManager.PlayerDatabase.uploadCoolDown = DatabaseManager.ServerTime.AddSeconds(proto.icon_refresh_last);
             Client.Instance.ClientSender.SendRequestTalent(proto.baseInfo.uid);
             DatabaseManager.MilitaryDatabase.RefrshMilitary();
             Client.Instance.ClientSender.SendMarchNpcStatus();

@@ -272,7 +272,7 @@ public class EquipmentDecomposeView : View, IMessage
     {
         // Height over width: taller screens put the available grid higher, and ratios below 1.27
         // keep its default position.
-        float deviceScreen = (float)GameMain.deviceHeight / (float)GameMain.deviceWidth;
+        float deviceScreen = GameMain.deviceHeight / (float)GameMain.deviceWidth;
         //X2, Xi5
         if (deviceScreen >= 1.67f)
         {

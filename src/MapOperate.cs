@@ -734,7 +734,7 @@ public class MapOperate
                     if (mapData != null && mapData.mapCrossDoorData != null && mapData.type == eMapType.TransferDoor)
                     {
                         MapCrossDoorData mapCrossDoorData = mapData.mapCrossDoorData;
-                        DatabaseManager.MapDatabase.JumpOtherServerMap((int)mapCrossDoorData.player_serverId, mapCrossDoorData.user_X, mapCrossDoorData.user_Y);
+                        DatabaseManager.MapDatabase.JumpOtherServerMap(mapCrossDoorData.player_serverId, mapCrossDoorData.user_X, mapCrossDoorData.user_Y);
                         break;
                     }
                     else if(mapData!=null&& mapData.type==eMapType.CenterCity)
@@ -1428,7 +1428,7 @@ public class MapOperate
                 mapData = DatabaseManager.MapDatabase.GetMapData(posX, posY, false);
                 // This jumps to the owner's castle on the owner's server, using the siege weapon's
                 // stored owner position.
-                DatabaseManager.MapDatabase.JumpOtherServerMap((int)mapData.mapSiegeWeaponData.player_serverId, mapData.mapSiegeWeaponData.ownerPos.x, mapData.mapSiegeWeaponData.ownerPos.y);
+                DatabaseManager.MapDatabase.JumpOtherServerMap(mapData.mapSiegeWeaponData.player_serverId, mapData.mapSiegeWeaponData.ownerPos.x, mapData.mapSiegeWeaponData.ownerPos.y);
                 break;
             case eMapOperate.RailGun://投石车发射炮弹
                 // Outside the virtual map this entry only closes the menu.

@@ -133,7 +133,7 @@ public class ScrollController : MonoBehaviour
 
     private ScrollItem NewItem(string prefabName)
     {
-        GameObject go = (GameObject)Instantiate(mPrefabs[prefabName]);
+        GameObject go = Instantiate(mPrefabs[prefabName]);
         go.name = prefabName;
         go.transform.SetParent(mParent, false);
         ScrollItem item = go.GetComponent<ScrollItem>();

@@ -465,7 +465,7 @@ public class TaskView : View, IMessage
         mBtnReciveRecommend.gameObject.SetActive(isComplete);
 
         // Limit of zero gives a division by zero here.
-        mRecommendProgress.value = (float)mainTask.Current / (float)mainTask.Limit;
+        mRecommendProgress.value = mainTask.Current / (float)mainTask.Limit;
         mLabelRecommendProgress.text = string.Format("{0}/{1}", mainTask.Current, mainTask.Limit);
     }
 
