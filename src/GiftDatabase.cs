@@ -72,9 +72,7 @@ public class GiftDatabase
 
     public GiftData[] GetGiftData()
     {
-        string platform = string.Empty;
-
-        platform = "android";
+        string platform = "android";
 
         List<GiftData> giothetlist = new List<GiftData>();
 
@@ -94,9 +92,7 @@ public class GiftDatabase
 
     public GiftData[] GetLimitGiftData(int id)
     {
-        string platform = string.Empty;
-
-        platform = "android";
+        string platform = "android";
 
         List<GiftData> giothetlist = new List<GiftData>();
 
@@ -119,9 +115,7 @@ public class GiftDatabase
     public GiftData[] GetInferiorGift()
     {
         int i = 0;
-        string platform = string.Empty;
-
-        platform = "android";
+        string platform = "android";
 
         List<GiftData> giothetlist = new List<GiftData>();
 
@@ -143,9 +137,7 @@ public class GiftDatabase
 
     public GiftData[] GetLimitGift()
     {
-        string platform = string.Empty;
-
-        platform = "android";
+        string platform = "android";
 
         List<GiftData> giothetlist = new List<GiftData>();
 
@@ -178,9 +170,7 @@ public class GiftDatabase
     /// <returns></returns>
     public GiftData[] GetGiftArray()
     {
-        string platform = string.Empty;
-
-        platform = "android";
+        string platform = "android";
 
         List<GiftData> giothetlist = new List<GiftData>();
 
@@ -197,9 +187,7 @@ public class GiftDatabase
 
     public GiftData[] GetUserGiftArray()
     {
-        string platform = string.Empty;
-        
-        platform = "android";
+        string platform = "android";
 
         List<GiftData> giothetlist = new List<GiftData>();
 
@@ -223,9 +211,7 @@ public class GiftDatabase
 
     public GiftData[] GetGiftCardArray()
     {
-        string platform = string.Empty;
-
-        platform = "android";
+        string platform = "android";
 
         List<GiftData> giothetlist = new List<GiftData>();
 
@@ -298,9 +284,7 @@ public class GiftDatabase
     {
         RechargeConfig rConfig = null;
 
-        string platform = string.Empty;
-
-        platform = "android";
+        string platform = "android";
 
         if (platform == "android")
         {
@@ -386,9 +370,7 @@ public class GiftDatabase
         {
             return;
         }
-        string platform = string.Empty;
-
-        platform = "android";
+        string platform = "android";
 
         if (cfg != null)
         {
