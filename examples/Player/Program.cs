@@ -36,7 +36,7 @@ public static class Program
                         for (int i = 0; i < args.Length; i++)
                         {
                             int number;
-                            args[i] = int.TryParse(words[i + 2], out number) ? number : (object)words[i + 2];
+                            args[i] = int.TryParse(words[i + 2], out number) ? number : words[i + 2];
                         }
                         UIManager.Instance.ShowView(words[1], args);
                         break;

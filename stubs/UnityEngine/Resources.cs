@@ -210,7 +210,7 @@ namespace UnityEngine
             {
                 string[] p = value.Split(',');
                 Vector4 v = new Vector4(Parse(p[0]), Parse(p[1]), p.Length > 2 ? Parse(p[2]) : 0f, p.Length > 3 ? Parse(p[3]) : 0f);
-                return type == typeof(Vector4) ? v : type == typeof(Vector3) ? new Vector3(v.x, v.y, v.z) : (object)new Vector2(v.x, v.y);
+                return type == typeof(Vector4) ? v : type == typeof(Vector3) ? new Vector3(v.x, v.y, v.z) : new Vector2(v.x, v.y);
             }
             return System.Convert.ChangeType(value, type, System.Globalization.CultureInfo.InvariantCulture);
         }

@@ -357,7 +357,7 @@ return S";
         Array ToArray(Lua lua, int index, Type elementType)
         {
             int table = lua.AbsIndex(index);
-            Array array = Array.CreateInstance(elementType, (int)lua.RawLen(table));
+            Array array = Array.CreateInstance(elementType, lua.RawLen(table));
             for (int i = 0; i < array.Length; i++)
             {
                 lua.RawGetInteger(table, i + 1);
