@@ -1,6 +1,5 @@
 /// <summary>
-/// The main screen, under every other layer. Its buttons and bars come with the issues that bring
-/// what they show.
+/// The main screen, under every other layer; this version holds none of its buttons or bars.
 /// </summary>
 [UI(Layer = UILayer.Scene)]
 public class MainUIView : View
