@@ -70,16 +70,16 @@ public class AlliancePSResourceView : View, IMessage
 
     protected override void Enable(params object[] data)
     {
-        // Registers for reply 8118 before sending the request, so the response cannot arrive
+        // Registers for the reply before sending the request, so the response cannot arrive
         // unheard.
-        Message.instance.Add(8118, this);
+        Message.instance.Add(MsgCMD.AlliWarehouseInfo, this);
         if (data.Length > 0) config = (AllianceBuildingConfig)data[0];
         Client.Instance.ClientSender.AskAllianceDepotReq();
     }
 
     protected override void Dormancy()
     {
-        Message.instance.Remove(8118, this);
+        Message.instance.Remove(MsgCMD.AlliWarehouseInfo, this);
         // Stops the countdown when the view is hidden. Resetting the id to -1 marks that no timer
         // is held.
         TimerManager.instance.Remove(timeId);
@@ -178,7 +178,7 @@ public class AlliancePSResourceView : View, IMessage
     public void RecvMsg(int cmd, params object[] data)
     {
         // Ignores other commands and replies carrying no payload.
-        if (cmd == 8118 && data.Length > 0)
+        if (cmd == MsgCMD.AlliWarehouseInfo && data.Length > 0)
         {
             info = (AskAllianceDepotRes)data[0];
             ShowInfo(info.info.info);

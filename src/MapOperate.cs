@@ -1468,7 +1468,7 @@ public class MapOperate
                 break;
             case eMapOperate.Hospital:
                 BuildingData hb = DatabaseManager.BuildingDatabase.GetBuilding(eBuildingType.Hospital);
-                // With no hospital built, message 2008 asks to jump to where it can be built.
+                // With no hospital built, the Jump message asks to jump to where it can be built.
                 if (hb != null)
                 {
                     UIManager.Instance.ShowView("HospitalView");
@@ -1476,7 +1476,7 @@ public class MapOperate
                 }
                 else
                 {
-                    Message.instance.Send(2008, JumpType.Building, eBuildingType.Hospital, false);
+                    Message.instance.Send(MsgCMD.Jump, JumpType.Building, eBuildingType.Hospital, false);
                 }
                 break;
             case eMapOperate.ShipDefence:

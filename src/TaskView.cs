@@ -307,11 +307,10 @@ public class TaskView : View, IMessage
 
     protected override void Enable(params object[] data)
     {
-        // 9002 is an achievement claim, 9021 a task update by type and 9000 a daily reward drawn.
         // Dormancy removes the same three.
-        Message.instance.Add(9002, this);
-        Message.instance.Add(9021, this);
-        Message.instance.Add(9000, this);
+        Message.instance.Add(MsgCMD.ClaimeAchievementTask, this);
+        Message.instance.Add(MsgCMD.UpdateTask, this);
+        Message.instance.Add(MsgCMD.DrawDailyTask, this);
 
         //是否有主线任务
         if (DatabaseManager.TrackPointDatabase.GetPoint(ePointType.AchievementTask) > 0 && DatabaseManager.TrackPointDatabase.GetPoint(ePointType.MainTask) <= 0)
@@ -342,9 +341,9 @@ public class TaskView : View, IMessage
 
     protected override void Dormancy()
     {
-        Message.instance.Remove(9002, this);
-        Message.instance.Remove(9000, this);
-        Message.instance.Remove(9021, this);
+        Message.instance.Remove(MsgCMD.ClaimeAchievementTask, this);
+        Message.instance.Remove(MsgCMD.DrawDailyTask, this);
+        Message.instance.Remove(MsgCMD.UpdateTask, this);
         DatabaseManager.TrackPointDatabase.SetPointsEnable(trackPoints, false);
 
     }
@@ -370,13 +369,13 @@ public class TaskView : View, IMessage
     {
         switch (cmd)
         {
-            case 9002://任务成就
+            case MsgCMD.ClaimeAchievementTask://任务成就
                 ClaimeAchievement((TaskData)data[0]);
                 break;
-            case 9021://TaskUpate
+            case MsgCMD.UpdateTask://TaskUpate
                 UpdateTask((eTaskType)data[0]);
                 break;
-            case 9000:
+            case MsgCMD.DrawDailyTask:
                 DrawDailyTask((int)data[0]);
                 break;
         }
