@@ -74,7 +74,7 @@ public class GiftDatabase
     {
         string platform = "android";
 
-        List<GiftData> giothetlist = new List<GiftData>();
+        List<GiftData> giftList = new List<GiftData>();
 
         foreach (KeyValuePair<int, GiftConfig> des in this.Giftcfgs)
         {
@@ -84,17 +84,17 @@ public class GiftDatabase
             // own gifts.
             data.SetData(des.Value, platform, 0);
 
-            giothetlist.Add(data);
+            giftList.Add(data);
         }
 
-        return giothetlist.ToArray();
+        return giftList.ToArray();
     }
 
     public GiftData[] GetLimitGiftData(int id)
     {
         string platform = "android";
 
-        List<GiftData> giothetlist = new List<GiftData>();
+        List<GiftData> giftList = new List<GiftData>();
 
         foreach (KeyValuePair<int, GiftConfig> des in this.Giftcfgs)
         {
@@ -105,11 +105,11 @@ public class GiftDatabase
             {
                 data.SetData(des.Value, platform);
 
-                giothetlist.Add(data);
+                giftList.Add(data);
             }
         }
 
-        return giothetlist.ToArray();
+        return giftList.ToArray();
     }
 
     public GiftData[] GetInferiorGift()
@@ -117,7 +117,7 @@ public class GiftDatabase
         int i = 0;
         string platform = "android";
 
-        List<GiftData> giothetlist = new List<GiftData>();
+        List<GiftData> giftList = new List<GiftData>();
 
         foreach (KeyValuePair<int, GiftConfig> des in this.Giftcfgs)
         {
@@ -128,18 +128,18 @@ public class GiftDatabase
             {
                 data.SetData(des.Value, platform,des.Value.duration);
 
-                giothetlist.Add(data);
+                giftList.Add(data);
             }
         }
 
-        return giothetlist.ToArray();
+        return giftList.ToArray();
     }
 
     public GiftData[] GetLimitGift()
     {
         string platform = "android";
 
-        List<GiftData> giothetlist = new List<GiftData>();
+        List<GiftData> giftList = new List<GiftData>();
 
         foreach (KeyValuePair<int, GiftConfig> des in this.Giftcfgs)
         {
@@ -149,11 +149,11 @@ public class GiftDatabase
             {
                 data.SetData(des.Value, platform);
 
-                giothetlist.Add(data);
+                giftList.Add(data);
             }
         }
 
-        return giothetlist.ToArray();
+        return giftList.ToArray();
     }
 
     public AllianceGiftConfig GetAllianceGiftConfig(int AllianceGiftConfigId)
@@ -172,7 +172,7 @@ public class GiftDatabase
     {
         string platform = "android";
 
-        List<GiftData> giothetlist = new List<GiftData>();
+        List<GiftData> giftList = new List<GiftData>();
 
         foreach (KeyValuePair<int, AllianceGiftConfig> des in this.AllianceGiftConfigs)
         {
@@ -180,16 +180,16 @@ public class GiftDatabase
 
             data.SetData(des.Value, platform);
 
-            giothetlist.Add(data);
+            giftList.Add(data);
         }
-        return giothetlist.ToArray();
+        return giftList.ToArray();
     }
 
     public GiftData[] GetUserGiftArray()
     {
         string platform = "android";
 
-        List<GiftData> giothetlist = new List<GiftData>();
+        List<GiftData> giftList = new List<GiftData>();
 
         // giftcfglist and timelist are filled side by side in SetGiftList, so index i in one
         // matches index i in the other.
@@ -200,20 +200,20 @@ public class GiftDatabase
             // Entries are never null, since SetGiftList skips ids missing from the gift table.
             data.SetData(giftcfglist[i], platform,timelist[i]);
 
-            giothetlist.Add(data);
+            giftList.Add(data);
         }
 
         // Compares gh to gw, so higher order values come first.
-        giothetlist.Sort((GiftData gw, GiftData gh) => { return gh.giftConfig.order.CompareTo(gw.giftConfig.order); });
+        giftList.Sort((GiftData gw, GiftData gh) => { return gh.giftConfig.order.CompareTo(gw.giftConfig.order); });
 
-        return giothetlist.ToArray();
+        return giftList.ToArray();
     }
 
     public GiftData[] GetGiftCardArray()
     {
         string platform = "android";
 
-        List<GiftData> giothetlist = new List<GiftData>();
+        List<GiftData> giftList = new List<GiftData>();
 
         GiftData[] temp = GetGiftData();
 
@@ -227,13 +227,13 @@ public class GiftDatabase
             {
                 data.SetData(temp[i].giftConfig, platform);
 
-                giothetlist.Add(data);
+                giftList.Add(data);
 
                 for (int j = 0; j < giftcfglist.Count; j++)
                 {
                     if (giftcfglist[j].id == temp[i].giftConfig.id)
                     {
-                        giothetlist.Remove(data);
+                        giftList.Remove(data);
                     }
                 }
             }
@@ -248,7 +248,7 @@ public class GiftDatabase
                     {
                         data.SetData(temp[i].giftConfig, platform);
 
-                        giothetlist.Add(data);
+                        giftList.Add(data);
                     }
                     continue;
                 }
@@ -258,7 +258,7 @@ public class GiftDatabase
                     {
                         data.SetData(temp[i].giftConfig, platform);
 
-                        giothetlist.Remove(data);
+                        giftList.Remove(data);
                         c = 0;
                     }
                     else if (temp[i].giftConfig.id > giftcfglist[j].id && c == 0)
@@ -266,13 +266,13 @@ public class GiftDatabase
                         c++;
                         data.SetData(temp[i].giftConfig, platform);
 
-                        giothetlist.Add(data);
+                        giftList.Add(data);
                     }
                 }
             }
         }
 
-        return giothetlist.ToArray();
+        return giftList.ToArray();
     }
 
     /// <summary>
