@@ -1325,14 +1325,14 @@ public class MapOperate
                     VirtualMapDataBase.currConcroller.DoStep();
                     break;
                 }
-                long ufd = -1;
+                long ownerUid = -1;
                 mapPos.zoneId = 0;
                 // For an army, the target is the grid cell under its current world position, and
                 // the owner comes from the march. For a tile, the owner stays -1 unless a user
                 // stands there.
                 if (army != null)
                 {
-                    ufd = army.battleData.gather.uid;
+                    ownerUid = army.battleData.gather.uid;
                     Vector3 pos = DatabaseManager.BattleDatabase.GetArmyPos(army.battleData);
                     HexUtils.WorldToGrid(pos.x, pos.z, out mapPos.x, out mapPos.y);
                 }
@@ -1342,7 +1342,7 @@ public class MapOperate
                     MapData b = DatabaseManager.MapDatabase.GetMapData(mapPos.x, mapPos.y,false);
                     if (b.mapUser != null)
                     {
-                        ufd = b.mapUser.uid;
+                        ownerUid = b.mapUser.uid;
                     }
                 }
                 // A result of -1 means no siege weapon can reach this position, and an alert is
@@ -1358,14 +1358,14 @@ public class MapOperate
                             "OK",
                             delegate
                             {
-                                Client.Instance.ClientSender.SiegeAttackPos(siegeType, ufd);
+                                Client.Instance.ClientSender.SiegeAttackPos(siegeType, ownerUid);
                             },
                             true
                         );
                     }
                     else
                     {
-                        Client.Instance.ClientSender.SiegeAttackPos(siegeType, ufd);
+                        Client.Instance.ClientSender.SiegeAttackPos(siegeType, ownerUid);
                     }
                 }
                 else
