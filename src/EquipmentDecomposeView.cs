@@ -89,7 +89,7 @@ public class EquipmentDecomposeView : View, IMessage
     private int mDustNum;
     #endregion
 
-    private int isBalck;
+    private int backTarget;
 
     /// <summary>
     /// 备用
@@ -158,14 +158,14 @@ public class EquipmentDecomposeView : View, IMessage
     {
 
         // -1 means the back button returns to the main view.
-        isBalck = -1;
+        backTarget = -1;
         Message.instance.Add((int)EventID.Net_Msg_Recv_SplitEquipmentResp, this);
         TaskSkipLogic.Instance.IsCloseHand = true;
         // data holds two ints, the return target and then the equipment id to pre-select; passing
         // only one value throws when reading data[1].
         if(data.Length > 0)
         {
-            isBalck = (int)data[0];
+            backTarget = (int)data[0];
             crtEquipID = (int)data[1];
         }
         InitData();
@@ -329,15 +329,15 @@ public class EquipmentDecomposeView : View, IMessage
         UIManager.Instance.HideView("EquipmentDecomposeView");
         // 1 returns to the storage box, 2 to the detail view; any other value only hides this
         // view.
-        if (isBalck.Equals(-1))
+        if (backTarget.Equals(-1))
         {
             UIManager.Instance.ShowView("MainUIView");
         }
-        else if (isBalck.Equals(1))
+        else if (backTarget.Equals(1))
         {
             UIManager.Instance.ShowView("StorageBoxView");
         }
-        else if (isBalck.Equals(2))
+        else if (backTarget.Equals(2))
         {
             UIManager.Instance.ShowView("ThaneDetailView");
         }
