@@ -102,7 +102,8 @@ public class ChangeLanguageView : View, IMessage
 
         string mCurChangeLanguage = PlayerPrefs.GetString("language");
         string mCurChangelanguageIndex = PlayerPrefs.GetString("languageIndex");
-        // If nothing was chosen, or the chosen id matches the saved index, nothing is applied and no relogin happens.
+        // If nothing was chosen, or the chosen id matches the saved index, nothing is applied and no
+        // relogin happens.
         if (string.IsNullOrEmpty(LanguageDatabase.ChangeLanguageID) || LanguageDatabase.ChangeLanguageID == mCurChangelanguageIndex)
         {
             return;
