@@ -136,7 +136,6 @@ public class DNASchoolView: View,IMessage
         // be paid.
         if (flag||MathUtil.CheckUpDiamond(count))
         {
-            isTenTeach = true;
             // Clears the last draw's flying items and timers before asking for a new draw.
             Clearitem();
             // 2 asks for a ten-draw and 1 for a single draw, matching the state the server replies
@@ -262,6 +261,7 @@ public class DNASchoolView: View,IMessage
     {
         GoodsList.SetActive(true);
         i = 0;
+        isTenTeach = true;
         HeroDatabase.isRunning = true;
         TimerManager.instance.Remove(timecode1);
         TimerManager.instance.Remove(timecode2);

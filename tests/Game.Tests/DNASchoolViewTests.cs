@@ -24,11 +24,16 @@ public class DNASchoolViewTests : TestGame
 
     /// <summary>
     /// Taps the button, checks that the request asks for this draw type, and answers with count
-    /// items (item 1030002, the i-th i + 1 of them) at the cost of one ticket.
+    /// items (item 1030002, the i-th i + 1 of them) at the cost of one ticket. A tap on tapBeforeReply
+    /// comes while the request is on its way.
     /// </summary>
-    private void Draw(string button, int type, int count, int ticket)
+    private void Draw(string button, int type, int count, int ticket, string tapBeforeReply = null)
     {
         Tap(mView, button);
+        if (tapBeforeReply != null)
+        {
+            Tap(mView, tapBeforeReply);
+        }
         Assert.Equal(MessageCode.LuckyDrawReq, NextRequest(out byte[] body));
         Assert.Equal(type, UnitySocket.Deserialize<LotteryDrawReq>(body).type);
 
@@ -65,7 +70,8 @@ public class DNASchoolViewTests : TestGame
         Assert.Equal("1030002", Sprite(won[0], "Icon"));
         Assert.Equal("1", Text(won[0], "Num"));
 
-        Draw("Bottom/Btn_Ten", 2, 10, 1070002);
+        // A fast-forward tap before the reply spawns nothing of the last draw.
+        Draw("Bottom/Btn_Ten", 2, 10, 1070002, "Center/Background");
         Seconds(11);
         won = WonItems();
         Assert.Equal(10, won.Length);
