@@ -100,11 +100,9 @@ public class AlliancePSResourceView : View, IMessage
         SetIconState(sprEmbryo, labEmbryo, 0);
         SetIconState(sprPower, labPower, 0);
         SetIconState(sprGas, labGas, 0);
+        DatabaseManager.AllianceBuildDatabase.resourceList = list;
         if (list.Count > 0)
         {
-            // The shared resource list is only replaced when the reply holds entries. An empty
-            // reply leaves the previous list in place.
-            DatabaseManager.AllianceBuildDatabase.resourceList = list;
             for (int i = 0; i < list.Count; i++)
             {
                 // Types other than these four are skipped and do not count toward the capacity

@@ -169,6 +169,11 @@ public class MapOperateTests : TestGame
         TimerManager.instance.Update(1f);
         Assert.Equal("Btn_blue", store.spriteName);
         Assert.False(view.Find("ButtomBg/TimeObj").gameObject.activeSelf);
+
+        // Once the depot is emptied, its reply leaves nothing of the old stock behind.
+        Reply(Opcode.S2C_ALLIANCE_DEPOT_RES, new AskAllianceDepotRes { info = new AllianceDepotInfo() }, () => Text(view, "Lab_Capacity").Contains(" 0/"));
+        Assert.Equal("0", Text(view, "Grid/SpawnItem/Num"));
+        Assert.Empty(DatabaseManager.AllianceBuildDatabase.resourceList);
     }
 
     [Fact]
