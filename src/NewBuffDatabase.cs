@@ -110,9 +110,7 @@ public class NewBuffDatabase
             NewBuffData cur;
             if (alliTechBuffData.TryGetValue(data.buffType, out cur))
             {
-                // An existing entry takes actValue and ignores influence; only a new entry uses
-                // influence as its value.
-                cur.value = data.config.actValue;
+                cur.value = influence;
             }
             else
             {

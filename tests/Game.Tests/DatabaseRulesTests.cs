@@ -58,6 +58,15 @@ public class DatabaseRulesTests
     }
 
     [Fact]
+    public void AllianceResearchBonusOfATypeHoldsTheLatestInfluence()
+    {
+        NewBuffDatabase buffs = DatabaseManager.NewBuffDatabase;
+        buffs.SetAlliTechBuff(5, 1);
+        buffs.SetAlliTechBuff(7, 3);
+        Assert.Equal(7, buffs.alliTechBuffData[(eNewBuff)1].value);
+    }
+
+    [Fact]
     public void HeroLevelSpendsEachLevelsCostInTurn()
     {
         Assert.Equal(3, DatabaseManager.HeroDatabase.GetHeroLevel(300, 1));
