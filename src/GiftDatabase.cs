@@ -494,9 +494,9 @@ public class GiftDatabase
 
     public void SetEffRenderQueue()
     {
-        for (int i = 0; i < effList.Count; i++)
+        for (int i = 0; i < effectList.Count; i++)
         {
-            GameObject tmp = effList[i];
+            GameObject tmp = effectList[i];
             if (tmp != null)
             {
                 // Effects are hidden while the gift details view is open and shown again once it
