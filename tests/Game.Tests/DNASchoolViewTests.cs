@@ -24,8 +24,8 @@ public class DNASchoolViewTests : TestGame
 
     /// <summary>
     /// Taps the button, checks that the request asks for this draw type, and answers with count
-    /// items (item 1030002, the i-th i + 1 of them) at the cost of one ticket. A tap on tapBeforeReply
-    /// comes while the request is on its way.
+    /// items (item 1030002, the i-th i + 1 of them) at the cost of one ticket. A tap on
+    /// tapBeforeReply comes while the request is on its way.
     /// </summary>
     private void Draw(string button, int type, int count, int ticket, string tapBeforeReply = null)
     {
